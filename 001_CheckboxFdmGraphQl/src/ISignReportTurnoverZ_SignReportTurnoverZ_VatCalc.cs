@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+using HotChocolate.Language;
+using StrawberryShake;
+using StrawberryShake.Json;
+using StrawberryShake.Json.Serialization;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+using StrawberryShake.Transport.Http;
+
+namespace Checkbox.Fdm.GraphQl
+{
+    [GeneratedCode("StrawberryShake", "15.1.10.0")]
+    internal interface ISignReportTurnoverZ_SignReportTurnoverZ_VatCalc
+    {
+        VatLabel Label { get; }
+
+        bool OutOfScope { get; }
+
+        decimal Rate { get; }
+
+        decimal TaxableAmount { get; }
+
+        decimal TotalAmount { get; }
+
+        decimal VatAmount { get; }
+    }
+}

@@ -1,0 +1,22 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using HotChocolate.Language;
+using StrawberryShake;
+using StrawberryShake.Json;
+using StrawberryShake.Json.Serialization;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+using StrawberryShake.Transport.Http;
+
+namespace Checkbox.Fdm.GraphQl
+{
+    [GeneratedCode("StrawberryShake", "15.1.10.0")]
+    internal interface ISignReportUserX_SignReportUserX_Informations
+    {
+        string Message { get; }
+
+        IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignReportUserX_SignReportUserX_Informations_Locations>? Locations { get; }
+
+        global::Checkbox.Fdm.GraphQl.ISignReportUserX_SignReportUserX_Informations_Extensions? Extensions { get; }
+    }
+}

@@ -1,0 +1,48 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using HotChocolate.Language;
+using StrawberryShake;
+using StrawberryShake.Json;
+using StrawberryShake.Json.Serialization;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+using StrawberryShake.Transport.Http;
+
+namespace Checkbox.Fdm.GraphQl
+{
+    [GeneratedCode("StrawberryShake", "15.1.10.0")]
+    internal interface ISignSale_SignSale
+    {
+        decimal BufferCapacityUsed { get; }
+
+        string DeviceId { get; }
+
+        string DigitalSignature { get; }
+
+        EventOperation EventOperation { get; }
+
+        global::Checkbox.Fdm.GraphQl.ISignSale_SignSale_FdmRef FdmRef { get; }
+
+        string FdmSwVersion { get; }
+
+        string PosDateTime { get; }
+
+        int PosFiscalTicketNo { get; }
+
+        string PosId { get; }
+
+        string ShortSignature { get; }
+
+        string TerminalId { get; }
+
+        IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignSale_SignSale_VatCalc> VatCalc { get; }
+
+        string VerificationUrl { get; }
+
+        IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignSale_SignSale_Warnings>? Warnings { get; }
+
+        IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignSale_SignSale_Informations>? Informations { get; }
+
+        IReadOnlyList<string> Footer { get; }
+    }
+}

@@ -1,0 +1,22 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using HotChocolate.Language;
+using StrawberryShake;
+using StrawberryShake.Json;
+using StrawberryShake.Json.Serialization;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+using StrawberryShake.Transport.Http;
+
+namespace Checkbox.Fdm.GraphQl
+{
+    [GeneratedCode("StrawberryShake", "15.1.10.0")]
+    internal interface ISignSale_SignSale_Warnings
+    {
+        string Message { get; }
+
+        IReadOnlyList<ISignSale_SignSale_Warnings_Locations>? Locations { get; }
+
+        ISignSale_SignSale_Warnings_Extensions? Extensions { get; }
+    }
+}

@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Checkbox.Fdm.GraphQl.Extensions;
+using Checkbox.Fdm.GraphQl.Mapper;
+using Checkbox.Fdm.GraphQl.State;
+using Checkbox.Fdm.Sdk.Core;
+using Checkbox.Fdm.Sdk.Core.Models;
+using Checkbox.SDK.Core.Models;
+
+namespace Checkbox.Fdm.GraphQl
+{
+    partial class SignSaleMutation : ICuResourceApi
+    {
+        /// <summary>
+        /// Підписання SALE чеку
+        /// </summary>
+        /// <param name="paymentCode">Код форми of payment "CASH"/ "BANK"</param>
+        /// <param name="departmentCode">Код відділу в якому прибиті товари</param>
+        /// <param name="transactionQuantity">Кількість покупок/повернень при продажу </param>
+        /// <param name="products">Коди товарів, які були продані</param>
+        /// <param name="barcode">Штрихкоди товарів шо були продані</param>
+        /// <param name="array"> Масив матриць ОКДП </param>
+        /// <param name="name"> name: Назви товарів. </param>
+        /// <param name="code"> code: Коди товарів. </param>
+        /// <param name="classificationCode"> classificationCode: Коди класифікації товарів.</param>
+        /// <param name="exciseStamps"> exciseStamps: Акцизні марки. </param>
+        /// <param name="marksOfPackages"> marksOfPackages: Мітки пакувань. </param>
+        /// <param name="groupsAndKinds"> groupsAndKinds: Групи та види ліків.</param>
+        /// <param name="transferTypes">
+        /// Коди операції переміщення коштів, з якої відкривати касу.
+        /// Дозволяє контролювати на якій операції переміщення коштів каса має бути відкритою для того щоб зареєструвати чек.
+        /// По замовчуванню IN
+        /// </param>
+        /// <param name="quantity"> Кількість товарів </param>
+        /// <param name="taxCode"> taxCode: Коди податків товарів </param>
+        /// <param name="taxRate"> taxRate: Ставки податків товарів </param>
+        /// <param name="unitCode"> unitCode: Коди одиниць виміру товарів </param>
+        /// <param name="paymentAmount">Сума</param>
+        public async Task<ServiceOperationResult<ICreatedReceiptInfo>> SignSaleAsync(
+            string? paymentCode,
+            string? departmentCode,        
+            double transactionQuantity,      
+            IReadOnlyList<string> products, 
+            IReadOnlyList<string> barcode,   
+            string[][]? array,               
+            string[]? name,                  
+            string[]? code,                  
+            string[]? classificationCode,    
+            string[]? exciseStamps,          
+            string[][]? marksOfPackages,     
+            string? groupsAndKinds,
+            string[]? taxLabels,
+            IReadOnlyList<double>? louQuantity,
+            IReadOnlyList<string> louProductCode, 
+            IReadOnlyList<double> louTaxCode, 
+            IReadOnlyList<double> louTaxRate,
+            IReadOnlyList<double> louUnitCode,
+            DateTimeOffset? createdAt,
+            Guid? fiscalNumber,
+            string openShiftEnvironmentNumber,
+            Guid createdBy,
+            Guid createdByDeviceId,
+            bool cashRegisterOutdated,
+            string idempotencyKey, 
+            IReadOnlyList<Guid>? transferTypes,    
+            IReadOnlyList<double>? quantity ,                 
+            IReadOnlyList<double>? taxCode ,                  
+            IReadOnlyList<double>? taxRate ,                 
+            IReadOnlyList<double>? unitCode,
+            double paymentAmount,
+            CancellationToken cancellationToken = default)
+        {
+            // The operation code is always 10001 for a sale. A null departmentCode becomes an
+            // empty string. A null paymentCode is sent as is, both in the transaction and as the
+            // payment type. ProductInputInput gets one entry per product code, and VatInputInput
+            // gets one entry per louProductCode item, each with a single label; for example, codes
+            // ["A","B"] give two VAT inputs. TransferTypesInput is null when transferTypes is
+            // null, and each Guid is otherwise sent as a string. The line type is fixed to
+            // GOODS.LOCAL_TAX and the payment line type to TRANSACTION. The caller's
+            // idempotencyKey is sent as a header, so retries must reuse the same key to be treated
+            // as the same sale.
+            ISignSaleResult response = await SignSaleAsync(
+                callerServiceName: "SignSale",
+                arg_InputObject: new SaleInput
+                {
+                    CreatedAt = createdAt,
+                    FiscalNumber = fiscalNumber,
+                    OpenShiftEnvironmentNumber = openShiftEnvironmentNumber,
+                    OperationCode = "10001",
+                    CreatedBy = new FdmReference { Id = createdBy },
+                    CreatedByDeviceId = createdByDeviceId,
+                    CashRegisterOutdated = cashRegisterOutdated,
+                    TransactionInput = new TransactionInput
+                    {
+                        PaymentCode = paymentCode,
+                        DepartmentCode = $"{departmentCode}",
+                        TransactionQuantity = transactionQuantity, //Кількість покупок/повернень при продажу 
+                        TransactionLineInput = new TransactionLineInput
+                        {
+                            Code = products,//Коди товарів, які були продані
+                            Barcode = barcode,
+                            Array = array,
+                            Name = name,
+                            Code1 = code,
+                            ClassificationCode = classificationCode,
+                            ExciseStamps = exciseStamps,
+                            MarksOfPackages = marksOfPackages,
+                            GroupsAndKinds = groupsAndKinds,
+                            TaxLabels = taxLabels,
+                            ProductInputInput= products.Select(p => new ProductInput
+                            {
+                                Code = p,
+                            }).ToList(), // необходимые поля продукты 
+
+                            TransferTypesInput = transferTypes?.Select(p => new TransferInput
+                            {
+                                Type = p.ToString()
+                            }).ToList(), // тип перевода операции IN
+
+                            VatInputInput = louProductCode.Select(p => new VatInput
+                            {
+                                ProductLabels = new string[] { p }
+                            }).ToList(),
+
+                            TransactionLineTypeInput = "GOODS.LOCAL_TAX",
+                            Quantity = quantity,     //Кількість товарів
+                            TaxCodeInput = taxCode,     //Коди податків товарів 
+                            TaxRateInput = taxRate,  //Ставки податків товарів 
+                            UnitCodeInput = unitCode,  //Коди одиниць виміру товарів 
+
+                        }
+                    },
+                    PaymentInput = new PaymentInput
+                    {
+                        Type = paymentCode,
+                        PaymentAmount = paymentAmount,
+                        PaymentLineType = "TRANSACTION"
+                    }
+                },
+                idempotencyKeyHeader: idempotencyKey,
+                cancellationToken: cancellationToken);
+
+            // Both error summaries are converted into exceptions and returned alongside Data.
+            // Nothing is thrown here.
+            return new ServiceOperationResult<ICreatedReceiptInfo>(
+                response.Data.Result,
+                response.CustomExceptionSummary.AsCoreServiceException(),
+                response.GraphQlExceptionSummary.AsCoreServiceException());
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Checkbox.Fdm.GraphQl.Extensions;
+using Checkbox.Fdm.GraphQl.Mapper;
+using Checkbox.Fdm.GraphQl.State;
+using Checkbox.Fdm.Sdk.Core;
+using Checkbox.Fdm.Sdk.Core.Models;
+using Checkbox.SDK.Core.Models;
+
+namespace Checkbox.Fdm.GraphQl
+{
+    partial class SignWorkInMutation : ICuResourceApi
+    {
+        /// <summary>
+        /// Opens a shift (work-in). fiscalNumber is required because it forms part of the
+        /// idempotency key.
+        /// </summary>
+        public async Task<ServiceOperationResult<ICreatedReceiptInfo>> SignWorkInAsync(
+            DateTimeOffset? createdAt,
+            Guid fiscalNumber,
+            string operationCode,
+            Guid createdBy,
+            Guid createdByDeviceId,
+            bool cashRegisterOutdated,
+            CancellationToken cancellationToken = default)
+        {
+            // The caller name comes from ICashiersApi.OpenShift. Key example: device d and fiscal
+            // number f give "d_f".
+            ISignWorkInResult response = await SignWorkInAsync(
+                callerServiceName: nameof(ICashiersApi.OpenShift),
+                arg_InputObject: new WorkInOutInput
+                {
+                    CreatedAt = createdAt,
+                    FiscalNumber = fiscalNumber,
+                    OperationCode = operationCode,
+                    CreatedBy = new FdmReference { Id = createdBy },
+                    CreatedByDeviceId = createdByDeviceId,
+                    CashRegisterOutdated = cashRegisterOutdated
+                },
+                idempotencyKeyHeader: $"{createdByDeviceId}_{fiscalNumber}", //can be called in offline mode, so we need to avoid duplication of requests
+                cancellationToken: cancellationToken);
+
+            // Errors are returned in the result, not thrown.
+            return new ServiceOperationResult<ICreatedReceiptInfo>(
+                response.Data.Result,
+                response.CustomExceptionSummary.AsCoreServiceException(),
+                response.GraphQlExceptionSummary.AsCoreServiceException());
+        }
+    }
+}

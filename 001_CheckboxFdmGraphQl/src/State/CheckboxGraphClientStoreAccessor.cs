@@ -1,0 +1,28 @@
+using System.CodeDom.Compiler;
+using System;
+using System.Text.Json;
+using StrawberryShake;
+using Checkbox.Fdm.GraphQl.State;
+
+namespace Checkbox.Fdm.GraphQl.State
+{
+    [GeneratedCode("StrawberryShake", "15.1.10.0")]
+    internal class CheckboxGraphClientStoreAccessor : global::StrawberryShake.IStoreAccessor
+    {
+        public global::StrawberryShake.IOperationStore OperationStore => throw new global::System.NotSupportedException("OperationStore is not supported in store less mode");
+
+        public global::StrawberryShake.IEntityStore EntityStore => throw new global::System.NotSupportedException("EntityStore is not supported in store less mode");
+
+        public global::StrawberryShake.IEntityIdSerializer EntityIdSerializer => throw new global::System.NotSupportedException("EntityIdSerializer is not supported in store less mode");
+
+        public global::StrawberryShake.IOperationRequestFactory GetOperationRequestFactory(global::System.Type resultType)
+        {
+            throw new global::System.NotSupportedException("GetOperationRequestFactory is not supported in store less mode");
+        }
+
+        public global::StrawberryShake.IOperationResultDataFactory GetOperationResultDataFactory(global::System.Type resultType)
+        {
+            throw new global::System.NotSupportedException("GetOperationResultDataFactory is not supported in store less mode");
+        }
+    }
+}

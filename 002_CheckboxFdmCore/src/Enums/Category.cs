@@ -1,0 +1,11 @@
+namespace Checkbox.Fdm.Core.Enums;
+
+/// <summary>
+/// Enum values are numbered in member order; reordering changes any stored numbers.
+/// </summary>
+public enum Category
+{
+    SPF_FOD,
+    FDM,
+    OTHER
+}

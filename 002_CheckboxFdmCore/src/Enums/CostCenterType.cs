@@ -1,0 +1,17 @@
+namespace Checkbox.Fdm.Core.Enums;
+
+/// <summary>
+/// Enum values are numbered in member order; reordering changes any stored numbers.
+/// </summary>
+public enum CostCenterType
+{
+    TABLE,
+    CHAIR,
+    ROOM,
+    CUSTOMER,
+    ON_HOLD,
+    KIOSK,
+    PLATFORM,
+    WEBSHOP,
+    OTHER
+}

@@ -1,0 +1,11 @@
+namespace Checkbox.Fdm.Core.Enums;
+
+/// <summary>
+/// Enum values are numbered in member order; reordering changes any stored numbers.
+/// </summary>
+public enum Display
+{
+    MANDATORY,
+    OPTIONAL,
+    NEVER
+}

@@ -1,0 +1,12 @@
+namespace Checkbox.Fdm.Core.Enums;
+
+/// <summary>
+/// Enum values are numbered in member order; reordering changes any stored numbers.
+/// </summary>
+public enum ErrorMessages
+{
+    BufferFull,
+    UnknownPos,
+    FdmLocked,
+    TooManyMemoryErrors
+}

@@ -1,0 +1,44 @@
+using Checkbox.Fdm.Core.Enums;
+using System.Text.Json.Serialization;
+
+namespace Checkbox.Fdm.Core.Models.Inputs;
+
+/// <summary>
+/// Same wire shape as PaymentLineInput except amountType, which reads MoneyInOutLineType names. A
+/// name missing from that enum fails deserialisation even if PaymentLineType has it.
+/// </summary>
+public class MoneyInOutLineInput
+{
+    [JsonPropertyName("id")]
+    public string? Id { get; set; }
+
+    [JsonPropertyName("name")]
+    public string? Name { get; set; }
+
+    [JsonPropertyName("type")]
+    [JsonConverter(typeof(JsonStringEnumConverter))]
+    public PaymentType Type { get; set; }
+
+    [JsonPropertyName("provider")]
+    public string? Provider { get; set; }
+
+    [JsonPropertyName("inputMethod")]
+    [JsonConverter(typeof(JsonStringEnumConverter))]
+    public InputMethod InputMethod { get; set; }
+
+    [JsonPropertyName("amount")]
+    public decimal Amount { get; set; }
+
+    [JsonPropertyName("amountType")]
+    [JsonConverter(typeof(JsonStringEnumConverter))]
+    public MoneyInOutLineType AmountType { get; set; }
+
+    [JsonPropertyName("foreignCurrency")]
+    public ForeignCurrencyInput? ForeignCurrency { get; set; }
+
+    [JsonPropertyName("reference")]
+    public string? Reference { get; set; }
+
+    [JsonPropertyName("drawer")]
+    public DrawerInput? Drawer { get; set; }
+}

@@ -1,0 +1,21 @@
+#nullable enable
+
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using StrawberryShake;
+
+namespace Checkbox.Fdm.AdminConsole.GraphQl
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "14.3.0.0")]
+    internal interface IDoRebootMutation
+        : global::StrawberryShake.IOperationRequestFactory
+        {
+        /// <summary>
+        /// Takes no input and returns only a status.
+        /// </summary>
+        global::System.Threading.Tasks.Task<StrawberryShake.IOperationResult<Fdm.AdminConsole.GraphQl.IDoRebootResult>> ExecuteAsync(global::System.Threading.CancellationToken cancellationToken = default);
+
+        global::System.IObservable<StrawberryShake.IOperationResult<Fdm.AdminConsole.GraphQl.IDoRebootResult>> Watch(global::StrawberryShake.ExecutionStrategy? strategy = default);
+    }
+}

@@ -1,0 +1,21 @@
+#nullable enable
+
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using StrawberryShake;
+
+namespace Checkbox.Fdm.AdminConsole.GraphQl
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "14.3.0.0")]
+    internal interface IFodBufferSentMessagesQuery
+        : global::StrawberryShake.IOperationRequestFactory
+        {
+        /// <summary>
+        /// Same range input as the unsent buffer query, but for messages already sent.
+        /// </summary>
+        global::System.Threading.Tasks.Task<StrawberryShake.IOperationResult<Fdm.AdminConsole.GraphQl.IFodBufferSentMessagesResult>> ExecuteAsync(global::Checkbox.Fdm.AdminConsole.GraphQl.DateTimeRangeInput data, global::System.Threading.CancellationToken cancellationToken = default);
+
+        global::System.IObservable<StrawberryShake.IOperationResult<Fdm.AdminConsole.GraphQl.IFodBufferSentMessagesResult>> Watch(global::Checkbox.Fdm.AdminConsole.GraphQl.DateTimeRangeInput data, global::StrawberryShake.ExecutionStrategy? strategy = default);
+    }
+}

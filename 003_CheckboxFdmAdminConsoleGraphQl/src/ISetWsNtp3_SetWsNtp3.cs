@@ -1,0 +1,16 @@
+#nullable enable
+
+using System;
+using StrawberryShake;
+
+namespace Checkbox.Fdm.AdminConsole.GraphQl
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "14.3.0.0")]
+    internal interface ISetWsNtp3_SetWsNtp3
+        {
+        /// <summary>
+        /// Numeric status of the update.
+        /// </summary>
+        System.Int32 Status { get; }
+    }
+}
