@@ -13,7 +13,7 @@ public class PhysicalCheckbox(string identifier)
     public CheckboxConfiguration Configuration { get; set; } = new();
 
     /// <summary>
-    /// Defaults to UNKNOWN, the first member.
+    /// Defaults to Unknown, the first member.
     /// </summary>
     public CheckboxStatus Status { get; set; }
 
@@ -24,13 +24,15 @@ public class PhysicalCheckbox(string identifier)
 
 public enum ProtocolType
 {
-    HTTP,
-    HTTPS
+    Http,
+    Https,
+    Zeroconf
 }
 
 public enum CheckboxStatus
 {
-    UNKNOWN,
-    ONLINE,
-    OFFLINE
+    Unknown,
+    OffLine,
+    Available,
+    Unavailable
 }
