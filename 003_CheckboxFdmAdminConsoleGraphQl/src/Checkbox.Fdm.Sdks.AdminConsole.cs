@@ -72,7 +72,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl
 
 namespace Checkbox.Fdm.AdminConsole.GraphQl
 {
-    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleClient;
+    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleGraphClient;
     
     /// <summary>
     /// DoReboot
@@ -233,7 +233,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl
 
 namespace Checkbox.Fdm.AdminConsole.GraphQl
 {
-    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleClient;
+    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleGraphClient;
     
     /// <summary>
     /// FailedRequests
@@ -396,7 +396,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl
 
 namespace Checkbox.Fdm.AdminConsole.GraphQl
 {
-    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleClient;
+    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleGraphClient;
     
     /// <summary>
     /// FodBufferMessages
@@ -541,7 +541,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl
 
 namespace Checkbox.Fdm.AdminConsole.GraphQl
 {
-    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleClient;
+    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleGraphClient;
     
     /// <summary>
     /// FodBufferSentMessages
@@ -687,7 +687,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl
 
 namespace Checkbox.Fdm.AdminConsole.GraphQl
 {
-    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleClient;
+    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleGraphClient;
     
     /// <summary>
     /// SetNetworkConfig
@@ -835,7 +835,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl
 
 namespace Checkbox.Fdm.AdminConsole.GraphQl
 {
-    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleClient;
+    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleGraphClient;
     
     /// <summary>
     /// SetWsInit
@@ -981,7 +981,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl
 
 namespace Checkbox.Fdm.AdminConsole.GraphQl
 {
-    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleClient;
+    using Client = global::Checkbox.Fdm.AdminConsole.GraphQl.IAdminConsoleGraphClient;
     
     /// <summary>
     /// SetWsNtp3

@@ -162,7 +162,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State
 
         public MessageData(
             string __typename,
-            global::Checkbox.Fdm.AdminConsole.GraphQl.State.Language? language = default,
+            global::Checkbox.Fdm.AdminConsole.GraphQl.Language? language = default,
             string? message = default)
         {
             this.__typename = __typename ?? throw new global::System.ArgumentNullException(nameof(__typename));
@@ -174,7 +174,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State
 
         public string __typename { get; }
 
-        public global::Checkbox.Fdm.AdminConsole.GraphQl.State.Language? Language { get; }
+        public global::Checkbox.Fdm.AdminConsole.GraphQl.Language? Language { get; }
 
         public string? Message { get; }
     }
@@ -185,7 +185,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State
 
         public VatRateData(
             string __typename,
-            global::Checkbox.Fdm.AdminConsole.GraphQl.State.VatLabel? vatLabel = default,
+            global::Checkbox.Fdm.AdminConsole.GraphQl.VatLabel? vatLabel = default,
             decimal? vatRate = default,
             bool? outOfScope = default)
         {
@@ -199,7 +199,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State
 
         public string __typename { get; }
 
-        public global::Checkbox.Fdm.AdminConsole.GraphQl.State.VatLabel? VatLabel { get; }
+        public global::Checkbox.Fdm.AdminConsole.GraphQl.VatLabel? VatLabel { get; }
 
         public decimal? VatRate { get; }
 

@@ -12,13 +12,13 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "14.3.0.0")]
     internal class DoRebootBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Checkbox.Fdm.AdminConsole.GraphQl.State.IDoRebootResult>
+            global::Checkbox.Fdm.AdminConsole.GraphQl.IDoRebootResult>
     {
         private global::StrawberryShake.Serialization.ILeafValueParser<int, int> _intParser;
 
         public DoRebootBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                global::Checkbox.Fdm.AdminConsole.GraphQl.State.IDoRebootResult> resultDataFactory,
+                global::Checkbox.Fdm.AdminConsole.GraphQl.IDoRebootResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ??
@@ -31,7 +31,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
         }
 
         protected override
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.State.IDoRebootResult>
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.IDoRebootResult>
             ResultDataFactory
         {
             get;

@@ -14,14 +14,14 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "14.3.0.0")]
     internal class FailedRequestsBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Checkbox.Fdm.AdminConsole.GraphQl.State.IFailedRequestsResult>
+            global::Checkbox.Fdm.AdminConsole.GraphQl.IFailedRequestsResult>
     {
         private global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private global::StrawberryShake.Serialization.ILeafValueParser<int, int> _intParser;
 
         public FailedRequestsBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                global::Checkbox.Fdm.AdminConsole.GraphQl.State.IFailedRequestsResult> resultDataFactory,
+                global::Checkbox.Fdm.AdminConsole.GraphQl.IFailedRequestsResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ??
@@ -36,7 +36,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
         }
 
         protected override
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.State.IFailedRequestsResult>
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.IFailedRequestsResult>
             ResultDataFactory
         {
             get;

@@ -14,14 +14,14 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "14.3.0.0")]
     internal class FodBufferMessagesBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Checkbox.Fdm.AdminConsole.GraphQl.State.IFodBufferMessagesResult>
+            global::Checkbox.Fdm.AdminConsole.GraphQl.IFodBufferMessagesResult>
     {
         private global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private global::StrawberryShake.Serialization.ILeafValueParser<int, int> _intParser;
 
         public FodBufferMessagesBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                global::Checkbox.Fdm.AdminConsole.GraphQl.State.IFodBufferMessagesResult> resultDataFactory,
+                global::Checkbox.Fdm.AdminConsole.GraphQl.IFodBufferMessagesResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ??
@@ -37,7 +37,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
         }
 
         protected override
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.State.IFodBufferMessagesResult>
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.IFodBufferMessagesResult>
             ResultDataFactory
         {
             get;

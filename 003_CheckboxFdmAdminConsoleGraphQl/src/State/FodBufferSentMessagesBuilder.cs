@@ -14,14 +14,14 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "14.3.0.0")]
     internal class FodBufferSentMessagesBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Checkbox.Fdm.AdminConsole.GraphQl.State.IFodBufferSentMessagesResult>
+            global::Checkbox.Fdm.AdminConsole.GraphQl.IFodBufferSentMessagesResult>
     {
         private global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private global::StrawberryShake.Serialization.ILeafValueParser<int, int> _intParser;
 
         public FodBufferSentMessagesBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                global::Checkbox.Fdm.AdminConsole.GraphQl.State.IFodBufferSentMessagesResult> resultDataFactory,
+                global::Checkbox.Fdm.AdminConsole.GraphQl.IFodBufferSentMessagesResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ??
@@ -37,7 +37,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
         }
 
         protected override
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.State.IFodBufferSentMessagesResult>
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.IFodBufferSentMessagesResult>
             ResultDataFactory
         {
             get;

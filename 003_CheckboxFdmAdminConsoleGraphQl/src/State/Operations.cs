@@ -9,7 +9,6 @@ using Checkbox.Fdm.Core.Models.AdminConsole.Outputs;
 using Checkbox.Fdm.Core.Models.Messages;
 using StrawberryShake;
 using StrawberryShake.Json;
-using StrawberryShake.Json.Serialization;
 using StrawberryShake.Transport;
 using StrawberryShake.Transport.Http;
 
@@ -49,18 +48,10 @@ namespace Checkbox.Fdm.Sdk.AdminConsole
 {
     /// <summary>
     /// Exposes all FDM Admin Console services.
-    /// <para>Available after invoking <see cref="InitializeAsync(string,System.Threading.CancellationToken)"/>.</para>
+    /// <para>Available after invoking <see cref="InitializeAsync"/>.</para>
     /// </summary>
     public interface IAdminConsoleService
     {
-        /// <summary>
-        /// Initializes this instance.
-        /// </summary>
-        /// <param name="checkboxId"></param>
-        /// <param name="cancellationToken"></param>
-        /// <returns></returns>
-        Task<bool> InitializeAsync(string checkboxId, CancellationToken cancellationToken = default);
-
         /// <summary>
         /// Initializes this instance.
         /// </summary>
@@ -149,7 +140,7 @@ namespace Checkbox.Fdm.Sdk.AdminConsole
         /// </summary>
         /// <param name="cancellationToken"></param>
         /// <returns></returns>
-        /// <remarks>Must be called after <see cref="SetWsInit(string,System.Threading.CancellationToken)"/> or <see cref="InitializeAsync(string,System.Threading.CancellationToken)"/>.</remarks>
+        /// <remarks>Must be called after <see cref="SetWsInit(string,System.Threading.CancellationToken)"/> or <see cref="InitializeAsync"/>.</remarks>
         Task<(int ResultMessagesCount, List<MessageItem> Messages)> CallWsQuery(CancellationToken cancellationToken = default);
 
         /// <summary>

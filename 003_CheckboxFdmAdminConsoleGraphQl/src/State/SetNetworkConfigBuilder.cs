@@ -12,7 +12,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "14.3.0.0")]
     internal class SetNetworkConfigBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Checkbox.Fdm.AdminConsole.GraphQl.State.ISetNetworkConfigResult>
+            global::Checkbox.Fdm.AdminConsole.GraphQl.ISetNetworkConfigResult>
     {
         private global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private global::StrawberryShake.Serialization.ILeafValueParser<bool, bool> _booleanParser;
@@ -20,7 +20,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
 
         public SetNetworkConfigBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                global::Checkbox.Fdm.AdminConsole.GraphQl.State.ISetNetworkConfigResult> resultDataFactory,
+                global::Checkbox.Fdm.AdminConsole.GraphQl.ISetNetworkConfigResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ??
@@ -39,7 +39,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
         }
 
         protected override
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.State.ISetNetworkConfigResult>
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.ISetNetworkConfigResult>
             ResultDataFactory
         {
             get;

@@ -12,14 +12,14 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "14.3.0.0")]
     internal class SetWsInitBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Checkbox.Fdm.AdminConsole.GraphQl.State.ISetWsInitResult>
+            global::Checkbox.Fdm.AdminConsole.GraphQl.ISetWsInitResult>
     {
         private global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private global::StrawberryShake.Serialization.ILeafValueParser<int, int> _intParser;
 
         public SetWsInitBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                global::Checkbox.Fdm.AdminConsole.GraphQl.State.ISetWsInitResult> resultDataFactory,
+                global::Checkbox.Fdm.AdminConsole.GraphQl.ISetWsInitResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ??
@@ -35,7 +35,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
         }
 
         protected override
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.State.ISetWsInitResult>
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.ISetWsInitResult>
             ResultDataFactory
         {
             get;

@@ -12,13 +12,13 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "14.3.0.0")]
     internal class SyncNtpBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Checkbox.Fdm.AdminConsole.GraphQl.State.ISyncNtpResult>
+            global::Checkbox.Fdm.AdminConsole.GraphQl.ISyncNtpResult>
     {
         private global::StrawberryShake.Serialization.ILeafValueParser<int, int> _intParser;
 
         public SyncNtpBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                global::Checkbox.Fdm.AdminConsole.GraphQl.State.ISyncNtpResult> resultDataFactory,
+                global::Checkbox.Fdm.AdminConsole.GraphQl.ISyncNtpResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ??
@@ -30,7 +30,7 @@ namespace Checkbox.Fdm.AdminConsole.GraphQl.State {
         }
 
         protected override
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.State.ISyncNtpResult>
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.AdminConsole.GraphQl.ISyncNtpResult>
             ResultDataFactory
         {
             get;

@@ -37,14 +37,14 @@ public static class AdminConsoleHelper
                 var checkboxAddressProvider = serviceProvider.GetRequiredService<ICheckboxAddressProvider>();
                 // The provider is mutated each time a client is configured; a null apiKey
                 // overwrites any key set earlier.
-                checkboxAddressProvider.CheckboxKey = apiKey;
+                checkboxAddressProvider.CheckboxClientKey = apiKey;
 
                 client.BaseAddress = checkboxAddressProvider.BaseAddress;
 
                 // Headers are added once per created HttpClient, so key, id or token changes take
                 // effect only on clients created afterwards.
-                client.DefaultRequestHeaders.Add("checkbox-client-key", checkboxAddressProvider.CheckboxKey);
-                client.DefaultRequestHeaders.Add("checkbox-id", checkboxAddressProvider.CheckboxId);
+                client.DefaultRequestHeaders.Add("checkbox-client-key", checkboxAddressProvider.CheckboxClientKey);
+                client.DefaultRequestHeaders.Add("checkbox-id", checkboxAddressProvider.CheckboxIdentifier);
 
 
                 // The Authorization header is sent only when a token is present; null or empty

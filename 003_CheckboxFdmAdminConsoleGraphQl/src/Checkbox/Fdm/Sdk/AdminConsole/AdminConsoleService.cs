@@ -58,7 +58,7 @@ namespace Checkbox.Fdm.Sdk.AdminConsole
 
 			// Only the shared address provider is updated here; no request is sent, so the
 			// returned true does not mean the device was reached.
-			_checkboxAddressProvider.CheckboxId = checkboxId;
+			_checkboxAddressProvider.CheckboxIdentifier = checkboxId;
 			_checkboxAddressProvider.BearerToken = bearerToken;
 			_checkboxAddressProvider.BaseAddress = builder.Uri;
 
