@@ -182,7 +182,7 @@ namespace Checkbox.Fdm.GraphQl {
             {
                 return default;
             }
-            else if (!(runtimeValue is global::Checkbox.Fdm.GraphQl.ReportTurnoverZInput valueInputInfo
+            if (!(runtimeValue is global::Checkbox.Fdm.GraphQl.ReportTurnoverZInput valueInputInfo
                 && runtimeValue is global::Checkbox.Fdm.GraphQl.State.IReportTurnoverZInputInfo input))
             {
                 // The exception message is the literal text "runtimeValue". No parameter name is
@@ -957,7 +957,7 @@ namespace Checkbox.Fdm.GraphQl {
             {
                 return default;
             }
-            else if (!(runtimeValue is global::Checkbox.Fdm.GraphQl.ReportUserXInput valueInputInfo
+            if (!(runtimeValue is global::Checkbox.Fdm.GraphQl.ReportUserXInput valueInputInfo
                 && runtimeValue is global::Checkbox.Fdm.GraphQl.State.IReportUserXInputInfo input))
             {
                 throw new global::System.ArgumentException(nameof(runtimeValue));

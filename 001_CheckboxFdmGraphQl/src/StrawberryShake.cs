@@ -229,7 +229,7 @@ namespace Checkbox.Fdm.GraphQl
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     [global::StrawberryShake.OperationDocument(
         ResultType = typeof(global::Checkbox.Fdm.GraphQl.ISignMoneyInOutResult),
-        RequestDocument = typeof(global::Checkbox.Fdm.GraphQl.SignMoneyInOut))]
+        RequestDocument = typeof(global::Checkbox.Fdm.GraphQl.SignMoneyInOutMutationDocument))]
     internal partial interface ISignMoneyInOutMutation
         : global::StrawberryShake.IOperationRequestFactory
     {
@@ -625,7 +625,7 @@ namespace Checkbox.Fdm.GraphQl
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     [global::StrawberryShake.OperationDocument(
         ResultType = typeof(global::Checkbox.Fdm.GraphQl.ISignOrderResult),
-        RequestDocument = typeof(global::Checkbox.Fdm.GraphQl.SignOrder))]
+        RequestDocument = typeof(global::Checkbox.Fdm.GraphQl.SignOrderMutationDocument))]
     internal partial interface ISignOrderMutation
         : global::StrawberryShake.IOperationRequestFactory
     {
@@ -1012,7 +1012,7 @@ namespace Checkbox.Fdm.GraphQl
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     [global::StrawberryShake.OperationDocument(
         ResultType = typeof(global::Checkbox.Fdm.GraphQl.ISignPaymentCorrectionResult),
-        RequestDocument = typeof(global::Checkbox.Fdm.GraphQl.SignPaymentCorrection))]
+        RequestDocument = typeof(global::Checkbox.Fdm.GraphQl.SignPaymentCorrectionMutationDocument))]
     internal partial interface ISignPaymentCorrectionMutation
         : global::StrawberryShake.IOperationRequestFactory
     {
@@ -1396,7 +1396,7 @@ namespace Checkbox.Fdm.GraphQl
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     [global::StrawberryShake.OperationDocument(
         ResultType = typeof(global::Checkbox.Fdm.GraphQl.ISignPreBillResult),
-        RequestDocument = typeof(global::Checkbox.Fdm.GraphQl.SignPreBill))]
+        RequestDocument = typeof(global::Checkbox.Fdm.GraphQl.SignPreBillMutationDocument))]
     internal partial interface ISignPreBillMutation
         : global::StrawberryShake.IOperationRequestFactory
     {
@@ -1781,7 +1781,7 @@ namespace Checkbox.Fdm.GraphQl
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     [global::StrawberryShake.OperationDocument(
         ResultType = typeof(global::Checkbox.Fdm.GraphQl.ISignReportTurnoverXResult),
-        RequestDocument = typeof(global::Checkbox.Fdm.GraphQl.SignReportTurnoverX))]
+        RequestDocument = typeof(global::Checkbox.Fdm.GraphQl.SignReportTurnoverXMutationDocument))]
     internal partial interface ISignReportTurnoverXMutation
         : global::StrawberryShake.IOperationRequestFactory
     {

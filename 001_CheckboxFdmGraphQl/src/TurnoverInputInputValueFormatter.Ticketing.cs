@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using StrawberryShake;
-using StrawberryShake.Properties;
 using StrawberryShake.Serialization;
 using StrawberryShake.Json;
 

@@ -3,16 +3,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using StrawberryShake;
-using StrawberryShake.Http;
-using StrawberryShake.Http.Subscriptions;
 using StrawberryShake.Json;
-using StrawberryShake.Json.Http;
 using StrawberryShake.Transport;
 using StrawberryShake.Transport.Http;
 using StrawberryShake.Serialization;
 using Checkbox.Fdm.GraphQl;
 using Checkbox.Fdm.GraphQl.State;
-using Checkbox.Fdm.GraphQl.Input;
 
 namespace Checkbox.Fdm.GraphQl
 {

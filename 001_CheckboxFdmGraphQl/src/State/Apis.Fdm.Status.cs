@@ -2,7 +2,7 @@ namespace Checkbox.Fdm.GraphQl.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     internal class StatusResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.StatusResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.StatusResult>
     {
         public StatusResultFactory()
         {
@@ -12,9 +12,9 @@ namespace Checkbox.Fdm.GraphQl.State
         /// Reports the interface type IStatusResult, not the concrete StatusResult class that
         /// Create returns, so callers matching on ResultType must compare against the interface.
         /// </summary>
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; } = typeof(global::Checkbox.Fdm.GraphQl.State.IStatusResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; } = typeof(global::Checkbox.Fdm.GraphQl.IStatusResult);
 
-        public global::Checkbox.Fdm.GraphQl.State.StatusResult Create(
+        public global::Checkbox.Fdm.GraphQl.StatusResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -24,17 +24,17 @@ namespace Checkbox.Fdm.GraphQl.State
             // copied straight out of the info object and no entity store lookup takes place.
             if (dataInfo is global::Checkbox.Fdm.GraphQl.State.StatusResultInfo typedInfo)
             {
-                return new global::Checkbox.Fdm.GraphQl.State.StatusResult(
+                return new global::Checkbox.Fdm.GraphQl.StatusResult(
                     MapNonNullableIStatus_Status(typedInfo.Status));
             }
 
             throw new global::System.ArgumentException("StatusResultInfo expected.");
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status MapNonNullableIStatus_Status(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status MapNonNullableIStatus_Status(
             global::Checkbox.Fdm.GraphQl.State.FdmStatusData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status returnValue;
 
             // The type name is compared ordinally, so case and culture matter: "fdmstatus" is
             // rejected. Any type name other than FdmStatus ends in NotSupportedException, which
@@ -45,7 +45,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 // result with ArgumentNullException. Warnings, Informations and Errors stay
                 // optional: a null list is passed through as null, not turned into an empty list,
                 // so callers must tell "absent" apart from "no entries".
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_FdmStatus(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_FdmStatus(
                     data.Initialized ?? throw new global::System.ArgumentNullException(),
                     MapNonNullableIStatus_Status_Device(
                         data.Device ?? throw new global::System.ArgumentNullException()),
@@ -64,17 +64,17 @@ namespace Checkbox.Fdm.GraphQl.State
             return returnValue;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Device MapNonNullableIStatus_Status_Device(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Device MapNonNullableIStatus_Status_Device(
             global::Checkbox.Fdm.GraphQl.State.DeviceData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Device returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Device returnValue;
 
             // Device is matched the same way, with the exact ordinal type name "Device". All four
             // fields are mandatory; the first null among FdmId, FdmSwVersion, FdmDateTime and
             // BufferCapacityUsed, in that order, throws, and the later fields are not checked.
             if (data.__typename.Equals("Device", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Device_Device(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Device_Device(
                     data.FdmId ?? throw new global::System.ArgumentNullException(),
                     data.FdmSwVersion ?? throw new global::System.ArgumentNullException(),
                     data.FdmDateTime ?? throw new global::System.ArgumentNullException(),
@@ -95,7 +95,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// warnings where the second lacks Message produce no list at all and an
         /// ArgumentNullException.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings>? MapIStatus_Status_WarningsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings>? MapIStatus_Status_WarningsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.MessageItemData>? list)
         {
             if (list is null)
@@ -103,7 +103,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings>();
+            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings>();
 
             foreach (var item in list)
             {
@@ -113,16 +113,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return retVal;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings MapNonNullableIStatus_Status_Warnings(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings MapNonNullableIStatus_Status_Warnings(
             global::Checkbox.Fdm.GraphQl.State.MessageItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings returnValue;
 
             // Each warning must be a MessageItem with a non-null Message and non-null Extensions.
             // Locations may be null, and is then passed on as null.
             if (data.__typename.Equals("MessageItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Warnings_MessageItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Warnings_MessageItem(
                     data.Message ?? throw new global::System.ArgumentNullException(),
                     MapIStatus_Status_Warnings_LocationsNonNullableArray(
                         data.Locations),
@@ -141,7 +141,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// Locations follow the same list rules as the warnings: null stays null, and an empty list
         /// stays empty but is still a new list instance.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings_Locations>? MapIStatus_Status_Warnings_LocationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings_Locations>? MapIStatus_Status_Warnings_LocationsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.LocationItemData>? list)
         {
             if (list is null)
@@ -149,7 +149,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings_Locations>();
+            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings_Locations>();
 
             foreach (var item in list)
             {
@@ -159,16 +159,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return retVal;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings_Locations MapNonNullableIStatus_Status_Warnings_Locations(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings_Locations MapNonNullableIStatus_Status_Warnings_Locations(
             global::Checkbox.Fdm.GraphQl.State.LocationItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings_Locations returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings_Locations returnValue;
 
             // Both Line and Column are required. A location that has only one of them is rejected,
             // not stored with a missing coordinate.
             if (data.__typename.Equals("LocationItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Warnings_Locations_LocationItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Warnings_Locations_LocationItem(
                     data.Line ?? throw new global::System.ArgumentNullException(),
                     data.Column ?? throw new global::System.ArgumentNullException());
             }
@@ -180,16 +180,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return returnValue;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings_Extensions MapNonNullableIStatus_Status_Warnings_Extensions(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings_Extensions MapNonNullableIStatus_Status_Warnings_Extensions(
             global::Checkbox.Fdm.GraphQl.State.ExtensionItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings_Extensions returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings_Extensions returnValue;
 
             // Category, Code and ShowPos are required and checked in that order. Data alone may be
             // null.
             if (data.__typename.Equals("ExtensionItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Warnings_Extensions_ExtensionItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Warnings_Extensions_ExtensionItem(
                     data.Category ?? throw new global::System.ArgumentNullException(),
                     data.Code ?? throw new global::System.ArgumentNullException(),
                     data.ShowPos ?? throw new global::System.ArgumentNullException(),
@@ -208,7 +208,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// Extension data keeps the list rules: null passes through, and each entry is mapped in
         /// order.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings_Extensions_Data>? MapIStatus_Status_Warnings_Extensions_DataNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings_Extensions_Data>? MapIStatus_Status_Warnings_Extensions_DataNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.DataItemData>? list)
         {
             if (list is null)
@@ -216,7 +216,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings_Extensions_Data>();
+            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings_Extensions_Data>();
 
             foreach (var item in list)
             {
@@ -226,16 +226,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return retVal;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings_Extensions_Data MapNonNullableIStatus_Status_Warnings_Extensions_Data(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings_Extensions_Data MapNonNullableIStatus_Status_Warnings_Extensions_Data(
             global::Checkbox.Fdm.GraphQl.State.DataItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Warnings_Extensions_Data returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Warnings_Extensions_Data returnValue;
 
             // Each data entry needs both Name and Value. There is no check for duplicate names, so
             // repeated names stay as separate entries in their original order.
             if (data.__typename.Equals("DataItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Warnings_Extensions_Data_DataItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Warnings_Extensions_Data_DataItem(
                     data.Name ?? throw new global::System.ArgumentNullException(),
                     data.Value ?? throw new global::System.ArgumentNullException());
             }
@@ -252,7 +252,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// own result types. The three branches are kept separate, so a change to one of them does
         /// not carry over to the others.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations>? MapIStatus_Status_InformationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations>? MapIStatus_Status_InformationsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.MessageItemData>? list)
         {
             if (list is null)
@@ -260,7 +260,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations>();
+            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations>();
 
             foreach (var item in list)
             {
@@ -270,16 +270,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return retVal;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations MapNonNullableIStatus_Status_Informations(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations MapNonNullableIStatus_Status_Informations(
             global::Checkbox.Fdm.GraphQl.State.MessageItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations returnValue;
 
             // This applies the same required-field rules as for warnings: Message and Extensions
             // must be present, and Locations is optional.
             if (data.__typename.Equals("MessageItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Informations_MessageItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Informations_MessageItem(
                     data.Message ?? throw new global::System.ArgumentNullException(),
                     MapIStatus_Status_Informations_LocationsNonNullableArray(
                         data.Locations),
@@ -294,7 +294,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return returnValue;
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations_Locations>? MapIStatus_Status_Informations_LocationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations_Locations>? MapIStatus_Status_Informations_LocationsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.LocationItemData>? list)
         {
             if (list is null)
@@ -302,7 +302,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations_Locations>();
+            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations_Locations>();
 
             foreach (var item in list)
             {
@@ -312,15 +312,15 @@ namespace Checkbox.Fdm.GraphQl.State
             return retVal;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations_Locations MapNonNullableIStatus_Status_Informations_Locations(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations_Locations MapNonNullableIStatus_Status_Informations_Locations(
             global::Checkbox.Fdm.GraphQl.State.LocationItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations_Locations returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations_Locations returnValue;
 
             // Line and Column are both mandatory here as well.
             if (data.__typename.Equals("LocationItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Informations_Locations_LocationItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Informations_Locations_LocationItem(
                     data.Line ?? throw new global::System.ArgumentNullException(),
                     data.Column ?? throw new global::System.ArgumentNullException());
             }
@@ -332,15 +332,15 @@ namespace Checkbox.Fdm.GraphQl.State
             return returnValue;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations_Extensions MapNonNullableIStatus_Status_Informations_Extensions(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations_Extensions MapNonNullableIStatus_Status_Informations_Extensions(
             global::Checkbox.Fdm.GraphQl.State.ExtensionItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations_Extensions returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations_Extensions returnValue;
 
             // Category, Code and ShowPos are required, and Data may be null.
             if (data.__typename.Equals("ExtensionItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Informations_Extensions_ExtensionItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Informations_Extensions_ExtensionItem(
                     data.Category ?? throw new global::System.ArgumentNullException(),
                     data.Code ?? throw new global::System.ArgumentNullException(),
                     data.ShowPos ?? throw new global::System.ArgumentNullException(),
@@ -355,7 +355,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return returnValue;
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations_Extensions_Data>? MapIStatus_Status_Informations_Extensions_DataNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations_Extensions_Data>? MapIStatus_Status_Informations_Extensions_DataNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.DataItemData>? list)
         {
             if (list is null)
@@ -363,7 +363,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations_Extensions_Data>();
+            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations_Extensions_Data>();
 
             foreach (var item in list)
             {
@@ -373,15 +373,15 @@ namespace Checkbox.Fdm.GraphQl.State
             return retVal;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations_Extensions_Data MapNonNullableIStatus_Status_Informations_Extensions_Data(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations_Extensions_Data MapNonNullableIStatus_Status_Informations_Extensions_Data(
             global::Checkbox.Fdm.GraphQl.State.DataItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Informations_Extensions_Data returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Informations_Extensions_Data returnValue;
 
             // Name and Value must both be present.
             if (data.__typename.Equals("DataItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Informations_Extensions_Data_DataItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Informations_Extensions_Data_DataItem(
                     data.Name ?? throw new global::System.ArgumentNullException(),
                     data.Value ?? throw new global::System.ArgumentNullException());
             }
@@ -397,7 +397,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// Errors follow the identical list rules: null stays null, and any bad item fails the
         /// whole result.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors>? MapIStatus_Status_ErrorsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors>? MapIStatus_Status_ErrorsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.MessageItemData>? list)
         {
             if (list is null)
@@ -405,7 +405,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors>();
+            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors>();
 
             foreach (var item in list)
             {
@@ -415,15 +415,15 @@ namespace Checkbox.Fdm.GraphQl.State
             return retVal;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors MapNonNullableIStatus_Status_Errors(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors MapNonNullableIStatus_Status_Errors(
             global::Checkbox.Fdm.GraphQl.State.MessageItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors returnValue;
 
             // Message and Extensions must be present, and Locations may be null.
             if (data.__typename.Equals("MessageItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Errors_MessageItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Errors_MessageItem(
                     data.Message ?? throw new global::System.ArgumentNullException(),
                     MapIStatus_Status_Errors_LocationsNonNullableArray(
                         data.Locations),
@@ -438,7 +438,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return returnValue;
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors_Locations>? MapIStatus_Status_Errors_LocationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors_Locations>? MapIStatus_Status_Errors_LocationsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.LocationItemData>? list)
         {
             if (list is null)
@@ -446,7 +446,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors_Locations>();
+            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors_Locations>();
 
             foreach (var item in list)
             {
@@ -456,15 +456,15 @@ namespace Checkbox.Fdm.GraphQl.State
             return retVal;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors_Locations MapNonNullableIStatus_Status_Errors_Locations(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors_Locations MapNonNullableIStatus_Status_Errors_Locations(
             global::Checkbox.Fdm.GraphQl.State.LocationItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors_Locations returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors_Locations returnValue;
 
             // Both coordinates are required.
             if (data.__typename.Equals("LocationItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Errors_Locations_LocationItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Errors_Locations_LocationItem(
                     data.Line ?? throw new global::System.ArgumentNullException(),
                     data.Column ?? throw new global::System.ArgumentNullException());
             }
@@ -476,15 +476,15 @@ namespace Checkbox.Fdm.GraphQl.State
             return returnValue;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors_Extensions MapNonNullableIStatus_Status_Errors_Extensions(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors_Extensions MapNonNullableIStatus_Status_Errors_Extensions(
             global::Checkbox.Fdm.GraphQl.State.ExtensionItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors_Extensions returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors_Extensions returnValue;
 
             // Category, Code and ShowPos are required, and Data is optional.
             if (data.__typename.Equals("ExtensionItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Errors_Extensions_ExtensionItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Errors_Extensions_ExtensionItem(
                     data.Category ?? throw new global::System.ArgumentNullException(),
                     data.Code ?? throw new global::System.ArgumentNullException(),
                     data.ShowPos ?? throw new global::System.ArgumentNullException(),
@@ -499,7 +499,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return returnValue;
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors_Extensions_Data>? MapIStatus_Status_Errors_Extensions_DataNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors_Extensions_Data>? MapIStatus_Status_Errors_Extensions_DataNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.DataItemData>? list)
         {
             if (list is null)
@@ -507,7 +507,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors_Extensions_Data>();
+            var retVal = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors_Extensions_Data>();
 
             foreach (var item in list)
             {
@@ -517,15 +517,15 @@ namespace Checkbox.Fdm.GraphQl.State
             return retVal;
         }
         
-        private global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors_Extensions_Data MapNonNullableIStatus_Status_Errors_Extensions_Data(
+        private global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors_Extensions_Data MapNonNullableIStatus_Status_Errors_Extensions_Data(
             global::Checkbox.Fdm.GraphQl.State.DataItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.IStatus_Status_Errors_Extensions_Data returnValue;
+            global::Checkbox.Fdm.GraphQl.IStatus_Status_Errors_Extensions_Data returnValue;
 
             // Name and Value are both required.
             if (data.__typename.Equals("DataItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.Status_Status_Errors_Extensions_Data_DataItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.Status_Status_Errors_Extensions_Data_DataItem(
                     data.Name ?? throw new global::System.ArgumentNullException(),
                     data.Value ?? throw new global::System.ArgumentNullException());
             }

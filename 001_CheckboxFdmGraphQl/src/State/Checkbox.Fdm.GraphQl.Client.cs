@@ -87,11 +87,11 @@ namespace Checkbox.Fdm.GraphQl.State
         /// </summary>
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj)
         {
-            return new global::Checkbox.Fdm.GraphQl.SignReportTurnoverZResultInfo(
+            return new global::Checkbox.Fdm.GraphQl.State.SignReportTurnoverZResultInfo(
                 Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ(obj.GetPropertyOrNull("signReportTurnoverZ")));
         }
 
-        private global::Checkbox.Fdm.GraphQl.SignResultData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ(
+        private global::Checkbox.Fdm.GraphQl.State.SignResultData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ(
             global::System.Text.Json.JsonElement? obj)
         {
             // A missing property is reported as null by GetPropertyOrNull, and an explicit JSON
@@ -120,7 +120,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 // non-nullable reader below throws on a missing or null field, so one absent
                 // required field aborts the whole result. "shortSignature" and "verificationUrl"
                 // may be null, and the three list readers return null for a missing or null array.
-                return new global::Checkbox.Fdm.GraphQl.SignResultData(
+                return new global::Checkbox.Fdm.GraphQl.State.SignResultData(
                     opTypeName, Deserialize_NonNullableDecimal(obj.GetPropertyOrNull("bufferCapacityUsed")), Deserialize_NonNullableString(obj.GetPropertyOrNull("deviceId")), Deserialize_NonNullableString(obj.GetPropertyOrNull("digitalSignature")), Deserialize_NonNullableEventOperation(obj.GetPropertyOrNull("eventOperation")), Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_FdmRef(obj.GetPropertyOrNull("fdmRef")), Deserialize_NonNullableString(obj.GetPropertyOrNull("fdmSwVersion")), Deserialize_NonNullableString(obj.GetPropertyOrNull("posDateTime")), Deserialize_NonNullableInt32(obj.GetPropertyOrNull("posFiscalTicketNo")), Deserialize_NonNullableString(obj.GetPropertyOrNull("posId")), Deserialize_String(obj.GetPropertyOrNull("shortSignature")), Deserialize_NonNullableString(obj.GetPropertyOrNull("terminalId")), Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_VatCalcNonNullableArray(obj.GetPropertyOrNull("vatCalc")), Deserialize_String(obj.GetPropertyOrNull("verificationUrl")), Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_WarningsNonNullableArray(obj.GetPropertyOrNull("warnings")), Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_InformationsNonNullableArray(obj.GetPropertyOrNull("informations")), Deserialize_NonNullableStringNonNullableArray(obj.GetPropertyOrNull("footer")));
             }
 
@@ -183,7 +183,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return _eventOperationParser.Parse(obj.Value.GetString());
         }
 
-        private global::Checkbox.Fdm.GraphQl.FdmReferenceData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_FdmRef(
+        private global::Checkbox.Fdm.GraphQl.State.FdmReferenceData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_FdmRef(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -203,7 +203,7 @@ namespace Checkbox.Fdm.GraphQl.State
             {
                 // Both counters go through the Int32 reader, so a counter above 2147483647 cannot
                 // be read and stops the whole result.
-                return new global::Checkbox.Fdm.GraphQl.FdmReferenceData(
+                return new global::Checkbox.Fdm.GraphQl.State.FdmReferenceData(
                     opTypeName, Deserialize_NonNullableString(obj.GetPropertyOrNull("fdmId")), Deserialize_NonNullableString(obj.GetPropertyOrNull("fdmDateTime")), Deserialize_NonNullableEventLabel(obj.GetPropertyOrNull("eventLabel")), Deserialize_NonNullableInt32(obj.GetPropertyOrNull("eventCounter")), Deserialize_NonNullableInt32(obj.GetPropertyOrNull("totalCounter")));
             }
 
@@ -269,7 +269,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// for null. An empty JSON array yields an empty list. Any item that is null throws,
         /// because each element goes through the non-nullable item reader.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.VatCalcItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_VatCalcNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.VatCalcItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_VatCalcNonNullableArray(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -282,7 +282,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var list_1 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.VatCalcItemData>();
+            var list_1 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.VatCalcItemData>();
             // EnumerateArray throws InvalidOperationException if the value is present but not an
             // array, for example an object or a string.
             foreach (global::System.Text.Json.JsonElement element_1 in obj.Value.EnumerateArray())
@@ -297,7 +297,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// <summary>
         /// Each VAT line must be a non-null object whose "__typename" is exactly "VatCalcItem".
         /// </summary>
-        private global::Checkbox.Fdm.GraphQl.VatCalcItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_VatCalc(
+        private global::Checkbox.Fdm.GraphQl.State.VatCalcItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_VatCalc(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -316,7 +316,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 // The six VAT fields are all required. The amounts keep the decimal precision of
                 // the JSON number, because GetDecimal reads them as exact decimals. A number out
                 // of decimal range makes GetDecimal throw FormatException.
-                return new global::Checkbox.Fdm.GraphQl.VatCalcItemData(
+                return new global::Checkbox.Fdm.GraphQl.State.VatCalcItemData(
                     opTypeName, Deserialize_NonNullableVatLabel(obj.GetPropertyOrNull("label")), Deserialize_NonNullableBoolean(obj.GetPropertyOrNull("outOfScope")), Deserialize_NonNullableDecimal(obj.GetPropertyOrNull("rate")), Deserialize_NonNullableDecimal(obj.GetPropertyOrNull("taxableAmount")), Deserialize_NonNullableDecimal(obj.GetPropertyOrNull("totalAmount")), Deserialize_NonNullableDecimal(obj.GetPropertyOrNull("vatAmount")));
             }
 
@@ -362,7 +362,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// to how one of them reads locations or extensions must be made in both chains to keep
         /// them alike.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.MessageItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_WarningsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.MessageItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_WarningsNonNullableArray(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -375,7 +375,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var list_2 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.MessageItemData>();
+            var list_2 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.MessageItemData>();
             foreach (global::System.Text.Json.JsonElement element_2 in obj.Value.EnumerateArray())
             {
                 list_2.Add(Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings(
@@ -385,7 +385,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list_2;
         }
 
-        private global::Checkbox.Fdm.GraphQl.MessageItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings(
+        private global::Checkbox.Fdm.GraphQl.State.MessageItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -403,14 +403,14 @@ namespace Checkbox.Fdm.GraphQl.State
             {
                 // "message" and "extensions" are required for every warning. "locations" may be
                 // absent or null and then becomes null.
-                return new global::Checkbox.Fdm.GraphQl.MessageItemData(
+                return new global::Checkbox.Fdm.GraphQl.State.MessageItemData(
                     opTypeName, Deserialize_NonNullableString(obj.GetPropertyOrNull("message")), Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Warnings_LocationsNonNullableArray(obj.GetPropertyOrNull("locations")), Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Extensions(obj.GetPropertyOrNull("extensions")));
             }
 
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.LocationItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Warnings_LocationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.LocationItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Warnings_LocationsNonNullableArray(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -423,7 +423,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var list_2 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.LocationItemData>();
+            var list_2 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.LocationItemData>();
             foreach (global::System.Text.Json.JsonElement element_2 in obj.Value.EnumerateArray())
             {
                 list_2.Add(Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Locations(
@@ -433,7 +433,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list_2;
         }
 
-        private global::Checkbox.Fdm.GraphQl.LocationItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Locations(
+        private global::Checkbox.Fdm.GraphQl.State.LocationItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Locations(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -450,14 +450,14 @@ namespace Checkbox.Fdm.GraphQl.State
             string opTypeName = obj.Value.GetProperty("__typename").GetString();
             if (opTypeName?.Equals("LocationItem", global::System.StringComparison.Ordinal)==true)
             {
-                return new global::Checkbox.Fdm.GraphQl.LocationItemData(
+                return new global::Checkbox.Fdm.GraphQl.State.LocationItemData(
                     opTypeName, Deserialize_NonNullableInt32(obj.GetPropertyOrNull("line")), Deserialize_NonNullableInt32(obj.GetPropertyOrNull("column")));
             }
 
             throw new global::System.NotSupportedException();
         }
 
-        private global::Checkbox.Fdm.GraphQl.ExtensionItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Extensions(
+        private global::Checkbox.Fdm.GraphQl.State.ExtensionItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Extensions(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -477,7 +477,7 @@ namespace Checkbox.Fdm.GraphQl.State
             {
                 // "showPos" is read into a Display value. The JSON name and the constructor's
                 // parameter differ, so renaming one side requires changing this mapping as well.
-                return new global::Checkbox.Fdm.GraphQl.ExtensionItemData(
+                return new global::Checkbox.Fdm.GraphQl.State.ExtensionItemData(
                     opTypeName, Deserialize_NonNullableCategory(obj.GetPropertyOrNull("category")), Deserialize_NonNullableCode(obj.GetPropertyOrNull("code")), Deserialize_NonNullableDisplay(obj.GetPropertyOrNull("showPos")), Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Extensions_DataNonNullableArray(obj.GetPropertyOrNull("data")));
             }
 
@@ -536,7 +536,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// A missing or null "data" becomes null, while an empty array becomes an empty list, so
         /// callers see two different "no data" cases.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.DataItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Extensions_DataNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.DataItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Extensions_DataNonNullableArray(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -549,7 +549,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var list_3 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.DataItemData>();
+            var list_3 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.DataItemData>();
             foreach (global::System.Text.Json.JsonElement element_3 in obj.Value.EnumerateArray())
             {
                 list_3.Add(Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Extensions_Data(
@@ -559,7 +559,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list_3;
         }
 
-        private global::Checkbox.Fdm.GraphQl.DataItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Extensions_Data(
+        private global::Checkbox.Fdm.GraphQl.State.DataItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Warnings_Extensions_Data(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -577,14 +577,14 @@ namespace Checkbox.Fdm.GraphQl.State
             {
                 // Name and value are both required strings. Duplicate names are kept in list
                 // order, and no map is built, so later entries do not replace earlier ones.
-                return new global::Checkbox.Fdm.GraphQl.DataItemData(
+                return new global::Checkbox.Fdm.GraphQl.State.DataItemData(
                     opTypeName, Deserialize_NonNullableString(obj.GetPropertyOrNull("name")), Deserialize_NonNullableString(obj.GetPropertyOrNull("value")));
             }
 
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.MessageItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_InformationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.MessageItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_InformationsNonNullableArray(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -597,7 +597,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var list_2 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.MessageItemData>();
+            var list_2 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.MessageItemData>();
             foreach (global::System.Text.Json.JsonElement element_2 in obj.Value.EnumerateArray())
             {
                 list_2.Add(Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations(
@@ -607,7 +607,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list_2;
         }
 
-        private global::Checkbox.Fdm.GraphQl.MessageItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations(
+        private global::Checkbox.Fdm.GraphQl.State.MessageItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -625,14 +625,14 @@ namespace Checkbox.Fdm.GraphQl.State
             {
                 // This mirrors the warning item reader, with the same required "message" and
                 // "extensions" fields and the same optional "locations".
-                return new global::Checkbox.Fdm.GraphQl.MessageItemData(
+                return new global::Checkbox.Fdm.GraphQl.State.MessageItemData(
                     opTypeName, Deserialize_NonNullableString(obj.GetPropertyOrNull("message")), Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Informations_LocationsNonNullableArray(obj.GetPropertyOrNull("locations")), Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations_Extensions(obj.GetPropertyOrNull("extensions")));
             }
 
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.LocationItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Informations_LocationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.LocationItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Informations_LocationsNonNullableArray(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -645,7 +645,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var list_2 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.LocationItemData>();
+            var list_2 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.LocationItemData>();
             foreach (global::System.Text.Json.JsonElement element_2 in obj.Value.EnumerateArray())
             {
                 list_2.Add(Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations_Locations(
@@ -655,7 +655,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list_2;
         }
 
-        private global::Checkbox.Fdm.GraphQl.LocationItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations_Locations(
+        private global::Checkbox.Fdm.GraphQl.State.LocationItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations_Locations(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -671,14 +671,14 @@ namespace Checkbox.Fdm.GraphQl.State
             string opTypeName = obj.Value.GetProperty("__typename").GetString();
             if (opTypeName?.Equals("LocationItem", global::System.StringComparison.Ordinal)==true)
             {
-                return new global::Checkbox.Fdm.GraphQl.LocationItemData(
+                return new global::Checkbox.Fdm.GraphQl.State.LocationItemData(
                     opTypeName, Deserialize_NonNullableInt32(obj.GetPropertyOrNull("line")), Deserialize_NonNullableInt32(obj.GetPropertyOrNull("column")));
             }
 
             throw new global::System.NotSupportedException();
         }
 
-        private global::Checkbox.Fdm.GraphQl.ExtensionItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations_Extensions(
+        private global::Checkbox.Fdm.GraphQl.State.ExtensionItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations_Extensions(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -694,14 +694,14 @@ namespace Checkbox.Fdm.GraphQl.State
             string opTypeName = obj.Value.GetProperty("__typename").GetString();
             if (opTypeName?.Equals("ExtensionItem", global::System.StringComparison.Ordinal)==true)
             {
-                return new global::Checkbox.Fdm.GraphQl.ExtensionItemData(
+                return new global::Checkbox.Fdm.GraphQl.State.ExtensionItemData(
                     opTypeName, Deserialize_NonNullableCategory(obj.GetPropertyOrNull("category")), Deserialize_NonNullableCode(obj.GetPropertyOrNull("code")), Deserialize_NonNullableDisplay(obj.GetPropertyOrNull("showPos")), Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Informations_Extensions_DataNonNullableArray(obj.GetPropertyOrNull("data")));
             }
 
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.DataItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Informations_Extensions_DataNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.DataItemData>? Deserialize_ISignReportTurnoverZ_SignReportTurnoverZ_Informations_Extensions_DataNonNullableArray(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -714,7 +714,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var list_3 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.DataItemData>();
+            var list_3 = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.DataItemData>();
             foreach (global::System.Text.Json.JsonElement element_3 in obj.Value.EnumerateArray())
             {
                 list_3.Add(Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations_Extensions_Data(
@@ -724,7 +724,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list_3;
         }
 
-        private global::Checkbox.Fdm.GraphQl.DataItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations_Extensions_Data(
+        private global::Checkbox.Fdm.GraphQl.State.DataItemData Deserialize_NonNullableISignReportTurnoverZ_SignReportTurnoverZ_Informations_Extensions_Data(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -740,7 +740,7 @@ namespace Checkbox.Fdm.GraphQl.State
             string opTypeName = obj.Value.GetProperty("__typename").GetString();
             if (opTypeName?.Equals("DataItem", global::System.StringComparison.Ordinal)==true)
             {
-                return new global::Checkbox.Fdm.GraphQl.DataItemData(
+                return new global::Checkbox.Fdm.GraphQl.State.DataItemData(
                     opTypeName, Deserialize_NonNullableString(obj.GetPropertyOrNull("name")), Deserialize_NonNullableString(obj.GetPropertyOrNull("value")));
             }
 

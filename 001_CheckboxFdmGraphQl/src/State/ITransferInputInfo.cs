@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Text.Json;
 using StrawberryShake;
 using StrawberryShake.Serialization;
-using StateHelpers = global::Checkbox.Fdm.GraphQl.State.Inputs.StateHelpers;
 
 namespace Checkbox.Fdm.GraphQl.State
 {

@@ -12,73 +12,73 @@ namespace Checkbox.Fdm.GraphQl.State
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     internal class SignCostCenterChangeBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChangeResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.ISignCostCenterChangeResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.CostCenterType> _costCenterTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.TransactionLineType> _transactionLineTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.QuantityType> _quantityTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.NegQuantityReason> _negQuantityReasonParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.VatLabel> _vatLabelParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.PriceChangeScope> _priceChangeScopeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.PriceChangeType> _priceChangeTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.Language> _languageParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.TicketMedium> _ticketMediumParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.EventOperation> _eventOperationParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.EventLabel> _eventLabelParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.Category> _categoryParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.Code> _codeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.Display> _displayParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.CostCenterType> _costCenterTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.TransactionLineType> _transactionLineTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.QuantityType> _quantityTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.NegQuantityReason> _negQuantityReasonParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.VatLabel> _vatLabelParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.PriceChangeScope> _priceChangeScopeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.PriceChangeType> _priceChangeTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.Language> _languageParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.TicketMedium> _ticketMediumParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.EventOperation> _eventOperationParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.EventLabel> _eventLabelParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.Category> _categoryParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.Code> _codeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Checkbox.Fdm.GraphQl.Display> _displayParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<int, int> _intParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<decimal, decimal> _decimalParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<bool, bool> _booleanParser;
 
         public SignCostCenterChangeBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChangeResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignCostCenterChangeResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new System.ArgumentNullException(nameof(resultDataFactory));
             _costCenterTypeParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.CostCenterType>("CostCenterType")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.CostCenterType>("CostCenterType")
                     ?? throw new System.ArgumentException("No serializer for type `CostCenterType` found.");
             _transactionLineTypeParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.TransactionLineType>("TransactionLineType")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.TransactionLineType>("TransactionLineType")
                     ?? throw new System.ArgumentException("No serializer for type `TransactionLineType` found.");
             _quantityTypeParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.QuantityType>("QuantityType")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.QuantityType>("QuantityType")
                     ?? throw new System.ArgumentException("No serializer for type `QuantityType` found.");
             _negQuantityReasonParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.NegQuantityReason>("NegQuantityReason")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.NegQuantityReason>("NegQuantityReason")
                     ?? throw new System.ArgumentException("No serializer for type `NegQuantityReason` found.");
             _vatLabelParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.VatLabel>("VatLabel")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.VatLabel>("VatLabel")
                     ?? throw new System.ArgumentException("No serializer for type `VatLabel` found.");
             _priceChangeScopeParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.PriceChangeScope>("PriceChangeScope")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.PriceChangeScope>("PriceChangeScope")
                     ?? throw new System.ArgumentException("No serializer for type `PriceChangeScope` found.");
             _priceChangeTypeParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.PriceChangeType>("PriceChangeType")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.PriceChangeType>("PriceChangeType")
                     ?? throw new System.ArgumentException("No serializer for type `PriceChangeType` found.");
             _languageParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.Language>("Language")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.Language>("Language")
                     ?? throw new System.ArgumentException("No serializer for type `Language` found.");
             _ticketMediumParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.TicketMedium>("TicketMedium")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.TicketMedium>("TicketMedium")
                     ?? throw new System.ArgumentException("No serializer for type `TicketMedium` found.");
             _eventOperationParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.EventOperation>("EventOperation")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.EventOperation>("EventOperation")
                     ?? throw new System.ArgumentException("No serializer for type `EventOperation` found.");
             _eventLabelParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.EventLabel>("EventLabel")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.EventLabel>("EventLabel")
                     ?? throw new System.ArgumentException("No serializer for type `EventLabel` found.");
             _categoryParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.Category>("Category")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.Category>("Category")
                     ?? throw new System.ArgumentException("No serializer for type `Category` found.");
             _codeParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.Code>("Code")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.Code>("Code")
                     ?? throw new System.ArgumentException("No serializer for type `Code` found.");
             _displayParser =
-                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.State.Display>("Display")
+                serializerResolver.GetLeafValueParser<string, global::Checkbox.Fdm.GraphQl.Display>("Display")
                     ?? throw new System.ArgumentException("No serializer for type `Display` found.");
             _stringParser =
                 serializerResolver.GetLeafValueParser<string, string>("String")
@@ -94,7 +94,7 @@ namespace Checkbox.Fdm.GraphQl.State
                     ?? throw new System.ArgumentException("No serializer for type `Boolean` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChangeResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignCostCenterChangeResult> ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(
             global::System.Text.Json.JsonElement obj)
@@ -174,7 +174,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return _stringParser.Parse(obj.Value.GetString()!);
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.EventOperation Deserialize_NonNullableEventOperation(
+        private global::Checkbox.Fdm.GraphQl.EventOperation Deserialize_NonNullableEventOperation(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
@@ -218,7 +218,7 @@ namespace Checkbox.Fdm.GraphQl.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.EventLabel Deserialize_NonNullableEventLabel(
+        private global::Checkbox.Fdm.GraphQl.EventLabel Deserialize_NonNullableEventLabel(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
@@ -317,7 +317,7 @@ namespace Checkbox.Fdm.GraphQl.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.VatLabel Deserialize_NonNullableVatLabel(
+        private global::Checkbox.Fdm.GraphQl.VatLabel Deserialize_NonNullableVatLabel(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
@@ -471,7 +471,7 @@ namespace Checkbox.Fdm.GraphQl.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.Category Deserialize_NonNullableCategory(
+        private global::Checkbox.Fdm.GraphQl.Category Deserialize_NonNullableCategory(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
@@ -487,7 +487,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return _categoryParser.Parse(obj.Value.GetString()!);
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.Code Deserialize_NonNullableCode(
+        private global::Checkbox.Fdm.GraphQl.Code Deserialize_NonNullableCode(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
@@ -503,7 +503,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return _codeParser.Parse(obj.Value.GetString()!);
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.Display Deserialize_NonNullableDisplay(
+        private global::Checkbox.Fdm.GraphQl.Display Deserialize_NonNullableDisplay(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)

@@ -9,7 +9,7 @@ using StrawberryShake.Transport.Http;
 namespace Checkbox.Fdm.GraphQl.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-    internal class SignCostCenterChangeResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.SignCostCenterChangeResult>
+    internal class SignCostCenterChangeResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.SignCostCenterChangeResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         /// <summary>
@@ -22,7 +22,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// <summary>
         /// Gets the <see cref="global::System.Type"/> of <see cref="SignCostCenterChangeResult"/>.
         /// </summary>
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; } = typeof(global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChangeResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; } = typeof(global::Checkbox.Fdm.GraphQl.ISignCostCenterChangeResult);
 
         /// <summary>
         /// Creates a new instance of a <see cref="SignCostCenterChangeResult"/>.
@@ -39,7 +39,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// <exception cref="System.ArgumentException">
         /// <paramref name="dataInfo"/> is not of type <see cref="SignCostCenterChangeResultInfo"/>.
         /// </exception>
-        public global::Checkbox.Fdm.GraphQl.State.SignCostCenterChangeResult Create(
+        public global::Checkbox.Fdm.GraphQl.SignCostCenterChangeResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -54,15 +54,15 @@ namespace Checkbox.Fdm.GraphQl.State
 
             // The signed result is the only payload. Any exception thrown while mapping it, at any
             // depth, propagates out of Create unchanged.
-            return new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChangeResult(
+            return new global::Checkbox.Fdm.GraphQl.SignCostCenterChangeResult(
                 MapNonNullableISignCostCenterChange_SignCostCenterChange(
                     info.SignCostCenterChange));
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange MapNonNullableISignCostCenterChange_SignCostCenterChange(
+        private global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange MapNonNullableISignCostCenterChange_SignCostCenterChange(
             global::Checkbox.Fdm.GraphQl.State.SignResultData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange? returnValue = null;
+            global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange? returnValue = null;
 
             // The type check is ordinal, so it is exact and case-sensitive. Only "SignResult" is
             // accepted; any other __typename, even one differing only in case, reaches the
@@ -77,7 +77,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 // null. VatCalc, Warnings and Informations may also be null, because their list
                 // mappers return null for a null list. Nullable value fields are unwrapped with
                 // .Value only after the null test, so a present field never throws here.
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChange_SignCostCenterChange_SignResult(
+                returnValue = new global::Checkbox.Fdm.GraphQl.SignCostCenterChange_SignCostCenterChange_SignResult(
                     data.BufferCapacityUsed is null
                         ? throw new ArgumentNullException()
                         : data.BufferCapacityUsed.Value,
@@ -135,17 +135,17 @@ namespace Checkbox.Fdm.GraphQl.State
         /// FdmRef is required. The caller throws before this method if it is null, so data is never
         /// null here.
         /// </summary>
-        private global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_FdmRef MapNonNullableISignCostCenterChange_SignCostCenterChange_FdmRef(
+        private global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_FdmRef MapNonNullableISignCostCenterChange_SignCostCenterChange_FdmRef(
             global::Checkbox.Fdm.GraphQl.State.FdmReferenceData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_FdmRef? returnValue = null;
+            global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_FdmRef? returnValue = null;
 
             if (data.__typename.Equals("FdmReference", global::System.StringComparison.Ordinal))
             {
                 // All five reference fields are required. FdmId is checked first, so when several
                 // fields are missing, the error comes from FdmId. The label and both counters are
                 // value types unwrapped after their null checks.
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChange_SignCostCenterChange_FdmRef_FdmReference(
+                returnValue = new global::Checkbox.Fdm.GraphQl.SignCostCenterChange_SignCostCenterChange_FdmRef_FdmReference(
                     data.FdmId is null
                         ? throw new ArgumentNullException()
                         : data.FdmId,
@@ -177,7 +177,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// tell an absent breakdown from an empty one. Items keep their input order. One invalid
         /// item aborts the whole mapping rather than being skipped.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_VatCalc>? MapISignCostCenterChange_SignCostCenterChange_VatCalcNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_VatCalc>? MapISignCostCenterChange_SignCostCenterChange_VatCalcNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.VatCalcItemData>? list)
         {
             if (list is null)
@@ -187,7 +187,7 @@ namespace Checkbox.Fdm.GraphQl.State
 
             // A fresh list is built on each call, so the result shares no list instance with the
             // input data.
-            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_VatCalc>();
+            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_VatCalc>();
             foreach (global::Checkbox.Fdm.GraphQl.State.VatCalcItemData item in list)
             {
                 run.Add(
@@ -198,16 +198,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return run;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_VatCalc MapNonNullableISignCostCenterChange_SignCostCenterChange_VatCalc(
+        private global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_VatCalc MapNonNullableISignCostCenterChange_SignCostCenterChange_VatCalc(
             global::Checkbox.Fdm.GraphQl.State.VatCalcItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_VatCalc? returnValue = null;
+            global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_VatCalc? returnValue = null;
 
             if (data.__typename.Equals("VatCalcItem", global::System.StringComparison.Ordinal))
             {
                 // Every VAT figure is required. A row missing its label, out-of-scope flag, rate,
                 // taxable amount, total or VAT amount throws. A row is never kept with a gap.
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChange_SignCostCenterChange_VatCalc_VatCalcItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.SignCostCenterChange_SignCostCenterChange_VatCalc_VatCalcItem(
                     data.Label is null
                         ? throw new ArgumentNullException()
                         : data.Label.Value,
@@ -241,7 +241,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// Warnings follow the same null, empty and order rules as the VAT list. A null Warnings
         /// field stays null and is not turned into an empty list.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings>? MapISignCostCenterChange_SignCostCenterChange_WarningsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings>? MapISignCostCenterChange_SignCostCenterChange_WarningsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.MessageItemData>? list)
         {
             if (list is null)
@@ -249,7 +249,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings>();
+            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings>();
             foreach (global::Checkbox.Fdm.GraphQl.State.MessageItemData item in list)
             {
                 run.Add(
@@ -265,17 +265,17 @@ namespace Checkbox.Fdm.GraphQl.State
         /// interface types. Changing the checks here does not affect the Informations path, which
         /// has its own copy at 378.
         /// </summary>
-        private global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings MapNonNullableISignCostCenterChange_SignCostCenterChange_Warnings(
+        private global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings MapNonNullableISignCostCenterChange_SignCostCenterChange_Warnings(
             global::Checkbox.Fdm.GraphQl.State.MessageItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings? returnValue = null;
+            global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings? returnValue = null;
 
             if (data.__typename.Equals("MessageItem", global::System.StringComparison.Ordinal))
             {
                 // Message and Extensions are required, and Locations may be null. Extensions is
                 // null-checked inline with ?? before its mapper runs, so the mapper never sees
                 // null.
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChange_SignCostCenterChange_Warnings_MessageItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.SignCostCenterChange_SignCostCenterChange_Warnings_MessageItem(
                     data.Message is null
                         ? throw new ArgumentNullException()
                         : data.Message,
@@ -296,7 +296,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// The same null-to-null and empty-to-empty rule applies. Every location in a present list
         /// must be valid.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings_Locations>? MapISignCostCenterChange_SignCostCenterChange_Warnings_LocationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings_Locations>? MapISignCostCenterChange_SignCostCenterChange_Warnings_LocationsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.LocationItemData>? list)
         {
             if (list is null)
@@ -304,7 +304,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings_Locations>();
+            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings_Locations>();
             foreach (global::Checkbox.Fdm.GraphQl.State.LocationItemData item in list)
             {
                 run.Add(
@@ -315,16 +315,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return run;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings_Locations MapNonNullableISignCostCenterChange_SignCostCenterChange_Warnings_Locations(
+        private global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings_Locations MapNonNullableISignCostCenterChange_SignCostCenterChange_Warnings_Locations(
             global::Checkbox.Fdm.GraphQl.State.LocationItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings_Locations? returnValue = null;
+            global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings_Locations? returnValue = null;
 
             if (data.__typename.Equals("LocationItem", global::System.StringComparison.Ordinal))
             {
                 // Line and Column must both be present. Their values are copied without range
                 // checks, so zero or negative numbers pass through unchanged.
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChange_SignCostCenterChange_Warnings_Locations_LocationItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.SignCostCenterChange_SignCostCenterChange_Warnings_Locations_LocationItem(
                     data.Line is null
                         ? throw new ArgumentNullException()
                         : data.Line.Value,
@@ -343,16 +343,16 @@ namespace Checkbox.Fdm.GraphQl.State
         /// <summary>
         /// Category, Code and ShowPos are required value fields. The Data list alone may be null.
         /// </summary>
-        private global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions MapNonNullableISignCostCenterChange_SignCostCenterChange_Warnings_Extensions(
+        private global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions MapNonNullableISignCostCenterChange_SignCostCenterChange_Warnings_Extensions(
             global::Checkbox.Fdm.GraphQl.State.ExtensionItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions? returnValue = null;
+            global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions? returnValue = null;
 
             if (data.__typename.Equals("ExtensionItem", global::System.StringComparison.Ordinal))
             {
                 // A missing Category is reported before Code and ShowPos, following argument
                 // order.
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChange_SignCostCenterChange_Warnings_Extensions_ExtensionItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.SignCostCenterChange_SignCostCenterChange_Warnings_Extensions_ExtensionItem(
                     data.Category is null
                         ? throw new ArgumentNullException()
                         : data.Category.Value,
@@ -377,7 +377,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// Data items keep their order. Duplicate names are not merged or rejected; each item is
         /// mapped on its own.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data>? MapISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_DataNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data>? MapISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_DataNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.DataItemData>? list)
         {
             if (list is null)
@@ -385,7 +385,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data>();
+            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data>();
             foreach (global::Checkbox.Fdm.GraphQl.State.DataItemData item in list)
             {
                 run.Add(
@@ -396,16 +396,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return run;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data MapNonNullableISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data(
+        private global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data MapNonNullableISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data(
             global::Checkbox.Fdm.GraphQl.State.DataItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data? returnValue = null;
+            global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data? returnValue = null;
 
             if (data.__typename.Equals("DataItem", global::System.StringComparison.Ordinal))
             {
                 // Name and Value are both required strings. An empty string counts as present, and
                 // only null throws.
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data_DataItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.SignCostCenterChange_SignCostCenterChange_Warnings_Extensions_Data_DataItem(
                     data.Name is null
                         ? throw new ArgumentNullException()
                         : data.Name,
@@ -425,7 +425,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// Informations mirrors the Warnings mapping rule for rule. The two paths are kept separate
         /// because their element interfaces differ.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations>? MapISignCostCenterChange_SignCostCenterChange_InformationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations>? MapISignCostCenterChange_SignCostCenterChange_InformationsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.MessageItemData>? list)
         {
             if (list is null)
@@ -433,7 +433,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations>();
+            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations>();
             foreach (global::Checkbox.Fdm.GraphQl.State.MessageItemData item in list)
             {
                 run.Add(
@@ -448,16 +448,16 @@ namespace Checkbox.Fdm.GraphQl.State
         /// This repeats the MessageItem check from the Warnings path, so any change to message
         /// validation has to be made in both places.
         /// </summary>
-        private global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations MapNonNullableISignCostCenterChange_SignCostCenterChange_Informations(
+        private global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations MapNonNullableISignCostCenterChange_SignCostCenterChange_Informations(
             global::Checkbox.Fdm.GraphQl.State.MessageItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations? returnValue = null;
+            global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations? returnValue = null;
 
             if (data.__typename.Equals("MessageItem", global::System.StringComparison.Ordinal))
             {
                 // Message and Extensions are required, and Locations is optional, exactly as for
                 // warnings.
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChange_SignCostCenterChange_Informations_MessageItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.SignCostCenterChange_SignCostCenterChange_Informations_MessageItem(
                     data.Message is null
                         ? throw new ArgumentNullException()
                         : data.Message,
@@ -478,7 +478,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// The Informations location list gets its own mapper because the element interface is
         /// specific to the Informations path.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations_Locations>? MapISignCostCenterChange_SignCostCenterChange_Informations_LocationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations_Locations>? MapISignCostCenterChange_SignCostCenterChange_Informations_LocationsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.LocationItemData>? list)
         {
             if (list is null)
@@ -486,7 +486,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations_Locations>();
+            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations_Locations>();
             foreach (global::Checkbox.Fdm.GraphQl.State.LocationItemData item in list)
             {
                 run.Add(
@@ -497,15 +497,15 @@ namespace Checkbox.Fdm.GraphQl.State
             return run;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations_Locations MapNonNullableISignCostCenterChange_SignCostCenterChange_Informations_Locations(
+        private global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations_Locations MapNonNullableISignCostCenterChange_SignCostCenterChange_Informations_Locations(
             global::Checkbox.Fdm.GraphQl.State.LocationItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations_Locations? returnValue = null;
+            global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations_Locations? returnValue = null;
 
             if (data.__typename.Equals("LocationItem", global::System.StringComparison.Ordinal))
             {
                 // Line and Column are required, with no bounds checks.
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChange_SignCostCenterChange_Informations_Locations_LocationItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.SignCostCenterChange_SignCostCenterChange_Informations_Locations_LocationItem(
                     data.Line is null
                         ? throw new ArgumentNullException()
                         : data.Line.Value,
@@ -524,14 +524,14 @@ namespace Checkbox.Fdm.GraphQl.State
         /// <summary>
         /// The extension rules match the Warnings path. Only the Data list may be null.
         /// </summary>
-        private global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions MapNonNullableISignCostCenterChange_SignCostCenterChange_Informations_Extensions(
+        private global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions MapNonNullableISignCostCenterChange_SignCostCenterChange_Informations_Extensions(
             global::Checkbox.Fdm.GraphQl.State.ExtensionItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions? returnValue = null;
+            global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions? returnValue = null;
 
             if (data.__typename.Equals("ExtensionItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChange_SignCostCenterChange_Informations_Extensions_ExtensionItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.SignCostCenterChange_SignCostCenterChange_Informations_Extensions_ExtensionItem(
                     data.Category is null
                         ? throw new ArgumentNullException()
                         : data.Category.Value,
@@ -555,7 +555,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// <summary>
         /// Null stays null, empty stays empty, and order is preserved.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data>? MapISignCostCenterChange_SignCostCenterChange_Informations_Extensions_DataNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data>? MapISignCostCenterChange_SignCostCenterChange_Informations_Extensions_DataNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.DataItemData>? list)
         {
             if (list is null)
@@ -563,7 +563,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 return null;
             }
 
-            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data>();
+            var run = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data>();
             foreach (global::Checkbox.Fdm.GraphQl.State.DataItemData item in list)
             {
                 run.Add(
@@ -574,15 +574,15 @@ namespace Checkbox.Fdm.GraphQl.State
             return run;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data MapNonNullableISignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data(
+        private global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data MapNonNullableISignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data(
             global::Checkbox.Fdm.GraphQl.State.DataItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data? returnValue = null;
+            global::Checkbox.Fdm.GraphQl.ISignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data? returnValue = null;
 
             if (data.__typename.Equals("DataItem", global::System.StringComparison.Ordinal))
             {
                 // Name and Value are required, and an empty string is accepted.
-                returnValue = new global::Checkbox.Fdm.GraphQl.State.SignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data_DataItem(
+                returnValue = new global::Checkbox.Fdm.GraphQl.SignCostCenterChange_SignCostCenterChange_Informations_Extensions_Data_DataItem(
                     data.Name is null
                         ? throw new ArgumentNullException()
                         : data.Name,

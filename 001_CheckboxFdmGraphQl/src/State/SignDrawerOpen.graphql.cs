@@ -16,16 +16,16 @@ namespace Checkbox.Fdm.GraphQl.State
     /// come back as null in that case.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-    internal class SignDrawerOpenBuilder : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.State.ISignDrawerOpenResult>
+    internal class SignDrawerOpenBuilder : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.ISignDrawerOpenResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.Language> _languageParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.TicketMedium> _ticketMediumParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.EventOperation> _eventOperationParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.EventLabel> _eventLabelParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.VatLabel> _vatLabelParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.Category> _categoryParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.Code> _codeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.Display> _displayParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.Language> _languageParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.TicketMedium> _ticketMediumParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.EventOperation> _eventOperationParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.EventLabel> _eventLabelParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.VatLabel> _vatLabelParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.Category> _categoryParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.Code> _codeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.Display> _displayParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.String, System.String> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.Int32, System.Int32> _intParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<System.Boolean, System.Boolean> _booleanParser;
@@ -36,28 +36,28 @@ namespace Checkbox.Fdm.GraphQl.State
         /// construction with ArgumentException rather than failing while a reply is being read.
         /// </summary>
         public SignDrawerOpenBuilder(
-            IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignDrawerOpenResult> resultDataFactory,
+            IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignDrawerOpenResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new System.ArgumentNullException(nameof(resultDataFactory));
             // The string keys must match the GraphQL scalar and enum names exactly as they were
             // registered with the resolver; a renamed key surfaces only as the ArgumentException
             // below.
-            _languageParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.Language>("Language") ?? throw new System.ArgumentException("No serializer for type `Language` found.");
-            _ticketMediumParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.TicketMedium>("TicketMedium") ?? throw new System.ArgumentException("No serializer for type `TicketMedium` found.");
-            _eventOperationParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.EventOperation>("EventOperation") ?? throw new System.ArgumentException("No serializer for type `EventOperation` found.");
-            _eventLabelParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.EventLabel>("EventLabel") ?? throw new System.ArgumentException("No serializer for type `EventLabel` found.");
-            _vatLabelParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.VatLabel>("VatLabel") ?? throw new System.ArgumentException("No serializer for type `VatLabel` found.");
-            _categoryParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.Category>("Category") ?? throw new System.ArgumentException("No serializer for type `Category` found.");
-            _codeParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.Code>("Code") ?? throw new System.ArgumentException("No serializer for type `Code` found.");
-            _displayParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.State.Display>("Display") ?? throw new System.ArgumentException("No serializer for type `Display` found.");
+            _languageParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.Language>("Language") ?? throw new System.ArgumentException("No serializer for type `Language` found.");
+            _ticketMediumParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.TicketMedium>("TicketMedium") ?? throw new System.ArgumentException("No serializer for type `TicketMedium` found.");
+            _eventOperationParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.EventOperation>("EventOperation") ?? throw new System.ArgumentException("No serializer for type `EventOperation` found.");
+            _eventLabelParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.EventLabel>("EventLabel") ?? throw new System.ArgumentException("No serializer for type `EventLabel` found.");
+            _vatLabelParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.VatLabel>("VatLabel") ?? throw new System.ArgumentException("No serializer for type `VatLabel` found.");
+            _categoryParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.Category>("Category") ?? throw new System.ArgumentException("No serializer for type `Category` found.");
+            _codeParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.Code>("Code") ?? throw new System.ArgumentException("No serializer for type `Code` found.");
+            _displayParser = serializerResolver.GetLeafValueParser<System.String, global::Checkbox.Fdm.GraphQl.Display>("Display") ?? throw new System.ArgumentException("No serializer for type `Display` found.");
             _stringParser = serializerResolver.GetLeafValueParser<System.String, System.String>("String") ?? throw new System.ArgumentException("No serializer for type `String` found.");
             _intParser = serializerResolver.GetLeafValueParser<System.Int32, System.Int32>("Int") ?? throw new System.ArgumentException("No serializer for type `Int` found.");
             _booleanParser = serializerResolver.GetLeafValueParser<System.Boolean, System.Boolean>("Boolean") ?? throw new System.ArgumentException("No serializer for type `Boolean` found.");
             _decimalParser = serializerResolver.GetLeafValueParser<System.Decimal, System.Decimal>("Decimal") ?? throw new System.ArgumentException("No serializer for type `Decimal` found.");
         }
     
-        protected override IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignDrawerOpenResult> ResultDataFactory { get; }
+        protected override IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignDrawerOpenResult> ResultDataFactory { get; }
     
         /// <summary>
         /// obj is the "data" object of the reply. The lists built below are materialised with
@@ -137,7 +137,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return obj.GetValueOrDefault().ValueKind != JsonValueKind.Null ? _stringParser.Parse(obj.Value.GetString())! : throw new ArgumentNullException();
         }
     
-        private global::Checkbox.Fdm.GraphQl.State.EventOperation Deserialize_NonNullableEventOperation(JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.EventOperation Deserialize_NonNullableEventOperation(JsonElement? obj)
         {
             if (obj == null) throw new ArgumentNullException();
             
@@ -166,7 +166,7 @@ namespace Checkbox.Fdm.GraphQl.State
             throw new System.NotSupportedException();
         }
     
-        private global::Checkbox.Fdm.GraphQl.State.EventLabel Deserialize_NonNullableEventLabel(JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.EventLabel Deserialize_NonNullableEventLabel(JsonElement? obj)
         {
             if (obj == null) throw new ArgumentNullException();
             
@@ -233,7 +233,7 @@ namespace Checkbox.Fdm.GraphQl.State
             throw new System.NotSupportedException();
         }
     
-        private global::Checkbox.Fdm.GraphQl.State.VatLabel Deserialize_NonNullableVatLabel(JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.VatLabel Deserialize_NonNullableVatLabel(JsonElement? obj)
         {
             if (obj == null) throw new ArgumentNullException();
             
@@ -328,21 +328,21 @@ namespace Checkbox.Fdm.GraphQl.State
             throw new System.NotSupportedException();
         }
     
-        private global::Checkbox.Fdm.GraphQl.State.Category Deserialize_NonNullableCategory(JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.Category Deserialize_NonNullableCategory(JsonElement? obj)
         {
             if (obj == null) throw new ArgumentNullException();
             
             return obj.GetValueOrDefault().ValueKind != JsonValueKind.Null ? _categoryParser.Parse(obj.Value.GetString())! : throw new ArgumentNullException();
         }
     
-        private global::Checkbox.Fdm.GraphQl.State.Code Deserialize_NonNullableCode(JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.Code Deserialize_NonNullableCode(JsonElement? obj)
         {
             if (obj == null) throw new ArgumentNullException();
             
             return obj.GetValueOrDefault().ValueKind != JsonValueKind.Null ? _codeParser.Parse(obj.Value.GetString())! : throw new ArgumentNullException();
         }
     
-        private global::Checkbox.Fdm.GraphQl.State.Display Deserialize_NonNullableDisplay(JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.Display Deserialize_NonNullableDisplay(JsonElement? obj)
         {
             if (obj == null) throw new ArgumentNullException();
             

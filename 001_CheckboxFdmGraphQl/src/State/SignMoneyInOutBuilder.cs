@@ -17,19 +17,19 @@ namespace Checkbox.Fdm.GraphQl.State;
 /// records; every Deserialize_ method here mirrors one selected field and its nullability.
 /// </summary>
 [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
-internal class SignMoneyInOutBuilder : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.State.ISignMoneyInOutResult>
+internal class SignMoneyInOutBuilder : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.ISignMoneyInOutResult>
 {
-    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.PaymentType> _paymentTypeParser;
-    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.InputMethod> _inputMethodParser;
-    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.MoneyInOutLineType> _moneyInOutLineTypeParser;
-    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Language> _languageParser;
-    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.TicketMedium> _ticketMediumParser;
-    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventOperation> _eventOperationParser;
-    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventLabel> _eventLabelParser;
-    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.VatLabel> _vatLabelParser;
-    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Category> _categoryParser;
-    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Code> _codeParser;
-    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Display> _displayParser;
+    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.PaymentType> _paymentTypeParser;
+    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.InputMethod> _inputMethodParser;
+    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.MoneyInOutLineType> _moneyInOutLineTypeParser;
+    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Language> _languageParser;
+    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.TicketMedium> _ticketMediumParser;
+    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventOperation> _eventOperationParser;
+    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventLabel> _eventLabelParser;
+    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.VatLabel> _vatLabelParser;
+    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Category> _categoryParser;
+    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Code> _codeParser;
+    private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Display> _displayParser;
     private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
     private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Int32, global::System.Int32> _intParser;
     private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Decimal, global::System.Decimal> _decimalParser;
@@ -40,34 +40,34 @@ internal class SignMoneyInOutBuilder : global::StrawberryShake.OperationResultBu
     /// construction rather than partway through reading a signed reply.
     /// </summary>
     public SignMoneyInOutBuilder(
-        global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignMoneyInOutResult> resultDataFactory,
+        global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignMoneyInOutResult> resultDataFactory,
         global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
     {
         // The factory is checked for null here, but serializerResolver itself is dereferenced
         // without a check, so a null resolver surfaces as NullReferenceException on the next line.
         ResultDataFactory = resultDataFactory ??
             throw new global::System.ArgumentNullException(nameof(resultDataFactory));
-        _paymentTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.PaymentType>("PaymentType") ??
+        _paymentTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.PaymentType>("PaymentType") ??
            throw new global::System.ArgumentException("No serializer for type `PaymentType` found.");
-        _inputMethodParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.InputMethod>("InputMethod") ??
+        _inputMethodParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.InputMethod>("InputMethod") ??
            throw new global::System.ArgumentException("No serializer for type `InputMethod` found.");
-        _moneyInOutLineTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.MoneyInOutLineType>("MoneyInOutLineType") ??
+        _moneyInOutLineTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.MoneyInOutLineType>("MoneyInOutLineType") ??
            throw new global::System.ArgumentException("No serializer for type `MoneyInOutLineType` found.");
-        _languageParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Language>("Language") ??
+        _languageParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Language>("Language") ??
            throw new global::System.ArgumentException("No serializer for type `Language` found.");
-        _ticketMediumParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.TicketMedium>("TicketMedium") ??
+        _ticketMediumParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.TicketMedium>("TicketMedium") ??
            throw new global::System.ArgumentException("No serializer for type `TicketMedium` found.");
-        _eventOperationParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventOperation>("EventOperation") ??
+        _eventOperationParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventOperation>("EventOperation") ??
            throw new global::System.ArgumentException("No serializer for type `EventOperation` found.");
-        _eventLabelParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventLabel>("EventLabel") ??
+        _eventLabelParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventLabel>("EventLabel") ??
            throw new global::System.ArgumentException("No serializer for type `EventLabel` found.");
-        _vatLabelParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.VatLabel>("VatLabel") ??
+        _vatLabelParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.VatLabel>("VatLabel") ??
            throw new global::System.ArgumentException("No serializer for type `VatLabel` found.");
-        _categoryParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Category>("Category") ??
+        _categoryParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Category>("Category") ??
            throw new global::System.ArgumentException("No serializer for type `Category` found.");
-        _codeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Code>("Code") ??
+        _codeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Code>("Code") ??
            throw new global::System.ArgumentException("No serializer for type `Code` found.");
-        _displayParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Display>("Display") ??
+        _displayParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Display>("Display") ??
            throw new global::System.ArgumentException("No serializer for type `Display` found.");
         _stringParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("String") ??
            throw new global::System.ArgumentException("No serializer for type `String` found.");
@@ -79,7 +79,7 @@ internal class SignMoneyInOutBuilder : global::StrawberryShake.OperationResultBu
            throw new global::System.ArgumentException("No serializer for type `Boolean` found.");
     }
 
-    protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignMoneyInOutResult> ResultDataFactory { get; }
+    protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignMoneyInOutResult> ResultDataFactory { get; }
 
     /// <summary>
     /// Entry point for one reply; obj is the "data" element and must contain "signMoneyInOut",
@@ -207,7 +207,7 @@ internal class SignMoneyInOutBuilder : global::StrawberryShake.OperationResultBu
     /// Enum-like values arrive as JSON strings and are mapped by the registered EventOperation
     /// parser; an unknown name fails inside that parser.
     /// </summary>
-    private global::Checkbox.Fdm.GraphQl.State.EventOperation Deserialize_NonNullableEventOperation(
+    private global::Checkbox.Fdm.GraphQl.EventOperation Deserialize_NonNullableEventOperation(
         global::System.Text.Json.JsonElement? obj)
     {
         if (obj == null)
@@ -256,7 +256,7 @@ internal class SignMoneyInOutBuilder : global::StrawberryShake.OperationResultBu
         throw new NotSupportedException();
     }
 
-    private global::Checkbox.Fdm.GraphQl.State.EventLabel Deserialize_NonNullableEventLabel(
+    private global::Checkbox.Fdm.GraphQl.EventLabel Deserialize_NonNullableEventLabel(
         global::System.Text.Json.JsonElement? obj)
     {
         if (obj == null)
@@ -370,7 +370,7 @@ internal class SignMoneyInOutBuilder : global::StrawberryShake.OperationResultBu
         throw new NotSupportedException();
     }
 
-    private global::Checkbox.Fdm.GraphQl.State.VatLabel Deserialize_NonNullableVatLabel(
+    private global::Checkbox.Fdm.GraphQl.VatLabel Deserialize_NonNullableVatLabel(
         global::System.Text.Json.JsonElement? obj)
     {
         if (obj == null)
@@ -538,7 +538,7 @@ internal class SignMoneyInOutBuilder : global::StrawberryShake.OperationResultBu
         throw new NotSupportedException();
     }
 
-    private global::Checkbox.Fdm.GraphQl.State.Category Deserialize_NonNullableCategory(
+    private global::Checkbox.Fdm.GraphQl.Category Deserialize_NonNullableCategory(
         global::System.Text.Json.JsonElement? obj)
     {
         if (obj == null)
@@ -552,7 +552,7 @@ internal class SignMoneyInOutBuilder : global::StrawberryShake.OperationResultBu
         return _categoryParser.Parse(obj.Value.GetString())!;
     }
 
-    private global::Checkbox.Fdm.GraphQl.State.Code Deserialize_NonNullableCode(
+    private global::Checkbox.Fdm.GraphQl.Code Deserialize_NonNullableCode(
         global::System.Text.Json.JsonElement? obj)
     {
         if (obj == null)
@@ -566,7 +566,7 @@ internal class SignMoneyInOutBuilder : global::StrawberryShake.OperationResultBu
         return _codeParser.Parse(obj.Value.GetString())!;
     }
 
-    private global::Checkbox.Fdm.GraphQl.State.Display Deserialize_NonNullableDisplay(
+    private global::Checkbox.Fdm.GraphQl.Display Deserialize_NonNullableDisplay(
         global::System.Text.Json.JsonElement? obj)
     {
         if (obj == null)

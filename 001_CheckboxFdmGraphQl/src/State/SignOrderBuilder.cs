@@ -8,7 +8,7 @@ namespace Checkbox.Fdm.GraphQl.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     internal class SignOrderBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.State.ISignOrderResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.ISignOrderResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.CostCenterType> _costCenterTypeParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.TransactionLineType> _transactionLineTypeParser;
@@ -35,7 +35,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// later while a reply is being parsed.
         /// </summary>
         public SignOrderBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignOrderResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignOrderResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             // The factory is required. Passing null fails at construction, not on the first
@@ -81,7 +81,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 throw new global::System.ArgumentException("No serializer for type `Boolean` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignOrderResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignOrderResult> ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj)
         {

@@ -10,7 +10,7 @@
 namespace Checkbox.Fdm.GraphQl.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-    internal class SignPaymentCorrectionResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrectionResult>
+    internal class SignPaymentCorrectionResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.SignPaymentCorrectionResult>
     {
         public SignPaymentCorrectionResultFactory()
         {
@@ -18,23 +18,23 @@ namespace Checkbox.Fdm.GraphQl.State
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
         {
-            get { return typeof(global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrectionResult); }
+            get { return typeof(global::Checkbox.Fdm.GraphQl.ISignPaymentCorrectionResult); }
         }
 
-        public global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrectionResult Create(
+        public global::Checkbox.Fdm.GraphQl.SignPaymentCorrectionResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (dataInfo is global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrectionResultInfo resultDataInfo)
             {
-                return new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrectionResult(MapNonNullableISignPaymentCorrection_SignPaymentCorrection(resultDataInfo.SignPaymentCorrection));
+                return new global::Checkbox.Fdm.GraphQl.SignPaymentCorrectionResult(MapNonNullableISignPaymentCorrection_SignPaymentCorrection(resultDataInfo.SignPaymentCorrection));
             }
             throw new global::System.ArgumentException("SignPaymentCorrectionResultInfo expected.");
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection MapNonNullableISignPaymentCorrection_SignPaymentCorrection(global::Checkbox.Fdm.GraphQl.State.SignResultData data)
+        private global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection MapNonNullableISignPaymentCorrection_SignPaymentCorrection(global::Checkbox.Fdm.GraphQl.State.SignResultData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection entity = null!;
+            global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection entity = null!;
             switch (data.__typename)
             {
                 case "SignResult":
@@ -42,14 +42,14 @@ namespace Checkbox.Fdm.GraphQl.State
                     decimal _BufferCapacityUsed = data.BufferCapacityUsed ?? throw new global::System.ArgumentNullException();
                     string _DeviceId = data.DeviceId ?? throw new global::System.ArgumentNullException();
                     string _DigitalSignature = data.DigitalSignature ?? throw new global::System.ArgumentNullException();
-                    global::Checkbox.Fdm.GraphQl.State.EventOperation _EventOperation = data.EventOperation ?? throw new global::System.ArgumentNullException();
-                    global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_FdmRef _FdmRef = MapNonNullableISignPaymentCorrection_SignPaymentCorrection_FdmRef(data.FdmRef ?? throw new global::System.ArgumentNullException());
+                    global::Checkbox.Fdm.GraphQl.EventOperation _EventOperation = data.EventOperation ?? throw new global::System.ArgumentNullException();
+                    global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_FdmRef _FdmRef = MapNonNullableISignPaymentCorrection_SignPaymentCorrection_FdmRef(data.FdmRef ?? throw new global::System.ArgumentNullException());
                     string _FdmSwVersion = data.FdmSwVersion ?? throw new global::System.ArgumentNullException();
                     string _PosDateTime = data.PosDateTime ?? throw new global::System.ArgumentNullException();
                     int _PosFiscalTicketNo = data.PosFiscalTicketNo ?? throw new global::System.ArgumentNullException();
                     string _PosId = data.PosId ?? throw new global::System.ArgumentNullException();
                     string _TerminalId = data.TerminalId ?? throw new global::System.ArgumentNullException();
-                    entity = new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrection_SignPaymentCorrection_SignResult(
+                    entity = new global::Checkbox.Fdm.GraphQl.SignPaymentCorrection_SignPaymentCorrection_SignResult(
                         _BufferCapacityUsed,
                         _DeviceId,
                         _DigitalSignature,
@@ -75,19 +75,19 @@ namespace Checkbox.Fdm.GraphQl.State
             return entity;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_FdmRef MapNonNullableISignPaymentCorrection_SignPaymentCorrection_FdmRef(global::Checkbox.Fdm.GraphQl.State.FdmReferenceData data)
+        private global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_FdmRef MapNonNullableISignPaymentCorrection_SignPaymentCorrection_FdmRef(global::Checkbox.Fdm.GraphQl.State.FdmReferenceData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_FdmRef entity = null!;
+            global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_FdmRef entity = null!;
             switch (data.__typename)
             {
                 case "FdmReference":
                 {
                     string _FdmId = data.FdmId ?? throw new global::System.ArgumentNullException();
                     string _FdmDateTime = data.FdmDateTime ?? throw new global::System.ArgumentNullException();
-                    global::Checkbox.Fdm.GraphQl.State.EventLabel _EventLabel = data.EventLabel ?? throw new global::System.ArgumentNullException();
+                    global::Checkbox.Fdm.GraphQl.EventLabel _EventLabel = data.EventLabel ?? throw new global::System.ArgumentNullException();
                     int _EventCounter = data.EventCounter ?? throw new global::System.ArgumentNullException();
                     int _TotalCounter = data.TotalCounter ?? throw new global::System.ArgumentNullException();
-                    entity = new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrection_SignPaymentCorrection_FdmRef_FdmReference(
+                    entity = new global::Checkbox.Fdm.GraphQl.SignPaymentCorrection_SignPaymentCorrection_FdmRef_FdmReference(
                         _FdmId,
                         _FdmDateTime,
                         _EventLabel,
@@ -102,13 +102,13 @@ namespace Checkbox.Fdm.GraphQl.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_VatCalc>? MapISignPaymentCorrection_SignPaymentCorrection_VatCalcNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.VatCalcItemData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_VatCalc>? MapISignPaymentCorrection_SignPaymentCorrection_VatCalcNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.VatCalcItemData>? list)
         {
             if (list is null)
             {
                 return null;
             }
-            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_VatCalc> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_VatCalc>();
+            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_VatCalc> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_VatCalc>();
             foreach (global::Checkbox.Fdm.GraphQl.State.VatCalcItemData item in list)
             {
                 new_list.Add(MapNonNullableISignPaymentCorrection_SignPaymentCorrection_VatCalc(item));
@@ -117,20 +117,20 @@ namespace Checkbox.Fdm.GraphQl.State
             return new_list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_VatCalc MapNonNullableISignPaymentCorrection_SignPaymentCorrection_VatCalc(global::Checkbox.Fdm.GraphQl.State.VatCalcItemData data)
+        private global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_VatCalc MapNonNullableISignPaymentCorrection_SignPaymentCorrection_VatCalc(global::Checkbox.Fdm.GraphQl.State.VatCalcItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_VatCalc entity = null!;
+            global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_VatCalc entity = null!;
             switch (data.__typename)
             {
                 case "VatCalcItem":
                 {
-                    global::Checkbox.Fdm.GraphQl.State.VatLabel _Label = data.Label ?? throw new global::System.ArgumentNullException();
+                    global::Checkbox.Fdm.GraphQl.VatLabel _Label = data.Label ?? throw new global::System.ArgumentNullException();
                     bool _OutOfScope = data.OutOfScope ?? throw new global::System.ArgumentNullException();
                     decimal _Rate = data.Rate ?? throw new global::System.ArgumentNullException();
                     decimal _TaxableAmount = data.TaxableAmount ?? throw new global::System.ArgumentNullException();
                     decimal _TotalAmount = data.TotalAmount ?? throw new global::System.ArgumentNullException();
                     decimal _VatAmount = data.VatAmount ?? throw new global::System.ArgumentNullException();
-                    entity = new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrection_SignPaymentCorrection_VatCalc_VatCalcItem(
+                    entity = new global::Checkbox.Fdm.GraphQl.SignPaymentCorrection_SignPaymentCorrection_VatCalc_VatCalcItem(
                         _Label,
                         _OutOfScope,
                         _Rate,
@@ -146,13 +146,13 @@ namespace Checkbox.Fdm.GraphQl.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings>? MapISignPaymentCorrection_SignPaymentCorrection_WarningsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.MessageItemData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings>? MapISignPaymentCorrection_SignPaymentCorrection_WarningsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.MessageItemData>? list)
         {
             if (list is null)
             {
                 return null;
             }
-            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings>();
+            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings>();
             foreach (global::Checkbox.Fdm.GraphQl.State.MessageItemData item in list)
             {
                 new_list.Add(MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings(item));
@@ -161,15 +161,15 @@ namespace Checkbox.Fdm.GraphQl.State
             return new_list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings(global::Checkbox.Fdm.GraphQl.State.MessageItemData data)
+        private global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings(global::Checkbox.Fdm.GraphQl.State.MessageItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings entity = null!;
+            global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings entity = null!;
             switch (data.__typename)
             {
                 case "MessageItem":
                 {
                     string _Message = data.Message ?? throw new global::System.ArgumentNullException();
-                    entity = new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrection_SignPaymentCorrection_Warnings_MessageItem(
+                    entity = new global::Checkbox.Fdm.GraphQl.SignPaymentCorrection_SignPaymentCorrection_Warnings_MessageItem(
                         _Message,
                         MapISignPaymentCorrection_SignPaymentCorrection_Warnings_LocationsNonNullableArray(data.Locations),
                         MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions(data.Extensions ?? throw new global::System.ArgumentNullException()));
@@ -182,13 +182,13 @@ namespace Checkbox.Fdm.GraphQl.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations>? MapISignPaymentCorrection_SignPaymentCorrection_Warnings_LocationsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.LocationItemData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations>? MapISignPaymentCorrection_SignPaymentCorrection_Warnings_LocationsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.LocationItemData>? list)
         {
             if (list is null)
             {
                 return null;
             }
-            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations>();
+            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations>();
             foreach (global::Checkbox.Fdm.GraphQl.State.LocationItemData item in list)
             {
                 new_list.Add(MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations(item));
@@ -197,16 +197,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return new_list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations(global::Checkbox.Fdm.GraphQl.State.LocationItemData data)
+        private global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations(global::Checkbox.Fdm.GraphQl.State.LocationItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations entity = null!;
+            global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Locations entity = null!;
             switch (data.__typename)
             {
                 case "LocationItem":
                 {
                     int _Line = data.Line ?? throw new global::System.ArgumentNullException();
                     int _Column = data.Column ?? throw new global::System.ArgumentNullException();
-                    entity = new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrection_SignPaymentCorrection_Warnings_Locations_LocationItem(
+                    entity = new global::Checkbox.Fdm.GraphQl.SignPaymentCorrection_SignPaymentCorrection_Warnings_Locations_LocationItem(
                         _Line,
                         _Column);
                     break;
@@ -218,17 +218,17 @@ namespace Checkbox.Fdm.GraphQl.State
             return entity;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions(global::Checkbox.Fdm.GraphQl.State.ExtensionItemData data)
+        private global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions(global::Checkbox.Fdm.GraphQl.State.ExtensionItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions entity = null!;
+            global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions entity = null!;
             switch (data.__typename)
             {
                 case "ExtensionItem":
                 {
-                    global::Checkbox.Fdm.GraphQl.State.Category _Category = data.Category ?? throw new global::System.ArgumentNullException();
-                    global::Checkbox.Fdm.GraphQl.State.Code _Code = data.Code ?? throw new global::System.ArgumentNullException();
-                    global::Checkbox.Fdm.GraphQl.State.Display _ShowPos = data.ShowPos ?? throw new global::System.ArgumentNullException();
-                    entity = new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_ExtensionItem(
+                    global::Checkbox.Fdm.GraphQl.Category _Category = data.Category ?? throw new global::System.ArgumentNullException();
+                    global::Checkbox.Fdm.GraphQl.Code _Code = data.Code ?? throw new global::System.ArgumentNullException();
+                    global::Checkbox.Fdm.GraphQl.Display _ShowPos = data.ShowPos ?? throw new global::System.ArgumentNullException();
+                    entity = new global::Checkbox.Fdm.GraphQl.SignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_ExtensionItem(
                         _Category,
                         _Code,
                         _ShowPos,
@@ -242,13 +242,13 @@ namespace Checkbox.Fdm.GraphQl.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data>? MapISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.DataItemData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data>? MapISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.DataItemData>? list)
         {
             if (list is null)
             {
                 return null;
             }
-            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data>();
+            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data>();
             foreach (global::Checkbox.Fdm.GraphQl.State.DataItemData item in list)
             {
                 new_list.Add(MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data(item));
@@ -257,16 +257,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return new_list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data(global::Checkbox.Fdm.GraphQl.State.DataItemData data)
+        private global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data(global::Checkbox.Fdm.GraphQl.State.DataItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data entity = null!;
+            global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data entity = null!;
             switch (data.__typename)
             {
                 case "DataItem":
                 {
                     string _Name = data.Name ?? throw new global::System.ArgumentNullException();
                     string _Value = data.Value ?? throw new global::System.ArgumentNullException();
-                    entity = new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data_DataItem(
+                    entity = new global::Checkbox.Fdm.GraphQl.SignPaymentCorrection_SignPaymentCorrection_Warnings_Extensions_Data_DataItem(
                         _Name,
                         _Value);
                     break;
@@ -278,13 +278,13 @@ namespace Checkbox.Fdm.GraphQl.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations>? MapISignPaymentCorrection_SignPaymentCorrection_InformationsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.MessageItemData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations>? MapISignPaymentCorrection_SignPaymentCorrection_InformationsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.MessageItemData>? list)
         {
             if (list is null)
             {
                 return null;
             }
-            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations>();
+            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations>();
             foreach (global::Checkbox.Fdm.GraphQl.State.MessageItemData item in list)
             {
                 new_list.Add(MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations(item));
@@ -293,15 +293,15 @@ namespace Checkbox.Fdm.GraphQl.State
             return new_list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations(global::Checkbox.Fdm.GraphQl.State.MessageItemData data)
+        private global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations(global::Checkbox.Fdm.GraphQl.State.MessageItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations entity = null!;
+            global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations entity = null!;
             switch (data.__typename)
             {
                 case "MessageItem":
                 {
                     string _Message = data.Message ?? throw new global::System.ArgumentNullException();
-                    entity = new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrection_SignPaymentCorrection_Informations_MessageItem(
+                    entity = new global::Checkbox.Fdm.GraphQl.SignPaymentCorrection_SignPaymentCorrection_Informations_MessageItem(
                         _Message,
                         MapISignPaymentCorrection_SignPaymentCorrection_Informations_LocationsNonNullableArray(data.Locations),
                         MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions(data.Extensions ?? throw new global::System.ArgumentNullException()));
@@ -314,13 +314,13 @@ namespace Checkbox.Fdm.GraphQl.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Locations>? MapISignPaymentCorrection_SignPaymentCorrection_Informations_LocationsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.LocationItemData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Locations>? MapISignPaymentCorrection_SignPaymentCorrection_Informations_LocationsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.LocationItemData>? list)
         {
             if (list is null)
             {
                 return null;
             }
-            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Locations> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Locations>();
+            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Locations> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Locations>();
             foreach (global::Checkbox.Fdm.GraphQl.State.LocationItemData item in list)
             {
                 new_list.Add(MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations_Locations(item));
@@ -329,16 +329,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return new_list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Locations MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations_Locations(global::Checkbox.Fdm.GraphQl.State.LocationItemData data)
+        private global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Locations MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations_Locations(global::Checkbox.Fdm.GraphQl.State.LocationItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Locations entity = null!;
+            global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Locations entity = null!;
             switch (data.__typename)
             {
                 case "LocationItem":
                 {
                     int _Line = data.Line ?? throw new global::System.ArgumentNullException();
                     int _Column = data.Column ?? throw new global::System.ArgumentNullException();
-                    entity = new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrection_SignPaymentCorrection_Informations_Locations_LocationItem(
+                    entity = new global::Checkbox.Fdm.GraphQl.SignPaymentCorrection_SignPaymentCorrection_Informations_Locations_LocationItem(
                         _Line,
                         _Column);
                     break;
@@ -350,17 +350,17 @@ namespace Checkbox.Fdm.GraphQl.State
             return entity;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions(global::Checkbox.Fdm.GraphQl.State.ExtensionItemData data)
+        private global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions(global::Checkbox.Fdm.GraphQl.State.ExtensionItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions entity = null!;
+            global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions entity = null!;
             switch (data.__typename)
             {
                 case "ExtensionItem":
                 {
-                    global::Checkbox.Fdm.GraphQl.State.Category _Category = data.Category ?? throw new global::System.ArgumentNullException();
-                    global::Checkbox.Fdm.GraphQl.State.Code _Code = data.Code ?? throw new global::System.ArgumentNullException();
-                    global::Checkbox.Fdm.GraphQl.State.Display _ShowPos = data.ShowPos ?? throw new global::System.ArgumentNullException();
-                    entity = new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_ExtensionItem(
+                    global::Checkbox.Fdm.GraphQl.Category _Category = data.Category ?? throw new global::System.ArgumentNullException();
+                    global::Checkbox.Fdm.GraphQl.Code _Code = data.Code ?? throw new global::System.ArgumentNullException();
+                    global::Checkbox.Fdm.GraphQl.Display _ShowPos = data.ShowPos ?? throw new global::System.ArgumentNullException();
+                    entity = new global::Checkbox.Fdm.GraphQl.SignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_ExtensionItem(
                         _Category,
                         _Code,
                         _ShowPos,
@@ -374,13 +374,13 @@ namespace Checkbox.Fdm.GraphQl.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data>? MapISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.DataItemData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data>? MapISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Checkbox.Fdm.GraphQl.State.DataItemData>? list)
         {
             if (list is null)
             {
                 return null;
             }
-            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data>();
+            global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data> new_list = new global::System.Collections.Generic.List<global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data>();
             foreach (global::Checkbox.Fdm.GraphQl.State.DataItemData item in list)
             {
                 new_list.Add(MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data(item));
@@ -389,16 +389,16 @@ namespace Checkbox.Fdm.GraphQl.State
             return new_list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data(global::Checkbox.Fdm.GraphQl.State.DataItemData data)
+        private global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data MapNonNullableISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data(global::Checkbox.Fdm.GraphQl.State.DataItemData data)
         {
-            global::Checkbox.Fdm.GraphQl.State.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data entity = null!;
+            global::Checkbox.Fdm.GraphQl.ISignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data entity = null!;
             switch (data.__typename)
             {
                 case "DataItem":
                 {
                     string _Name = data.Name ?? throw new global::System.ArgumentNullException();
                     string _Value = data.Value ?? throw new global::System.ArgumentNullException();
-                    entity = new global::Checkbox.Fdm.GraphQl.State.SignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data_DataItem(
+                    entity = new global::Checkbox.Fdm.GraphQl.SignPaymentCorrection_SignPaymentCorrection_Informations_Extensions_Data_DataItem(
                         _Name,
                         _Value);
                     break;

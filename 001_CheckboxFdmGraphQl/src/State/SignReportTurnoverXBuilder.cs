@@ -59,12 +59,12 @@ namespace Checkbox.Fdm.GraphQl.State
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj)
         {
-            global::Checkbox.Fdm.GraphQl.SignResultData signReportTurnoverX;
+            global::Checkbox.Fdm.GraphQl.State.SignResultData signReportTurnoverX;
             signReportTurnoverX = Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "signReportTurnoverX"));
             return new SignReportTurnoverXResultInfo(signReportTurnoverX);
         }
 
-        private global::Checkbox.Fdm.GraphQl.SignResultData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX(
+        private global::Checkbox.Fdm.GraphQl.State.SignResultData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -82,7 +82,7 @@ namespace Checkbox.Fdm.GraphQl.State
             switch (__typename)
             {
                 case "SignResult":
-                    return new global::Checkbox.Fdm.GraphQl.SignResultData(__typename, new global::System.Nullable<decimal>(Deserialize_NonNullableDecimal(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "bufferCapacityUsed"))), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "deviceId")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "digitalSignature")), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.EventOperation>(Deserialize_NonNullableEventOperation(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "eventOperation"))), Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_FdmRef(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "fdmRef")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "fdmSwVersion")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "posDateTime")), new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "posFiscalTicketNo"))), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "posId")), Deserialize_String(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "shortSignature")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "terminalId")), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_VatCalcNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "vatCalc")), Deserialize_String(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "verificationUrl")), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_WarningsNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "warnings")), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_InformationsNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "informations")), Deserialize_NonNullableStringNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "footer")));
+                    return new global::Checkbox.Fdm.GraphQl.State.SignResultData(__typename, new global::System.Nullable<decimal>(Deserialize_NonNullableDecimal(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "bufferCapacityUsed"))), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "deviceId")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "digitalSignature")), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.EventOperation>(Deserialize_NonNullableEventOperation(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "eventOperation"))), Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_FdmRef(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "fdmRef")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "fdmSwVersion")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "posDateTime")), new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "posFiscalTicketNo"))), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "posId")), Deserialize_String(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "shortSignature")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "terminalId")), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_VatCalcNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "vatCalc")), Deserialize_String(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "verificationUrl")), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_WarningsNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "warnings")), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_InformationsNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "informations")), Deserialize_NonNullableStringNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "footer")));
                 default:
                     throw new global::System.NotSupportedException();
             }
@@ -136,7 +136,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return _eventOperationParser.Parse(obj.Value.GetString()!);
         }
 
-        private global::Checkbox.Fdm.GraphQl.FdmReferenceData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_FdmRef(
+        private global::Checkbox.Fdm.GraphQl.State.FdmReferenceData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_FdmRef(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -154,7 +154,7 @@ namespace Checkbox.Fdm.GraphQl.State
             switch (__typename)
             {
                 case "FdmReference":
-                    return new global::Checkbox.Fdm.GraphQl.FdmReferenceData(__typename, Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "fdmId")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "fdmDateTime")), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.EventLabel>(Deserialize_NonNullableEventLabel(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "eventLabel"))), new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "eventCounter"))), new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "totalCounter"))));
+                    return new global::Checkbox.Fdm.GraphQl.State.FdmReferenceData(__typename, Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "fdmId")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "fdmDateTime")), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.EventLabel>(Deserialize_NonNullableEventLabel(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "eventLabel"))), new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "eventCounter"))), new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "totalCounter"))));
                 default:
                     throw new global::System.NotSupportedException();
             }
@@ -209,7 +209,7 @@ namespace Checkbox.Fdm.GraphQl.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Checkbox.Fdm.GraphQl.VatCalcItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_VatCalcNonNullableArray(
+            global::Checkbox.Fdm.GraphQl.State.VatCalcItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_VatCalcNonNullableArray(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -223,7 +223,7 @@ namespace Checkbox.Fdm.GraphQl.State
             }
 
             var list = new global::System.Collections.Generic.List<
-                global::Checkbox.Fdm.GraphQl.VatCalcItemData>();
+                global::Checkbox.Fdm.GraphQl.State.VatCalcItemData>();
             foreach (global::System.Text.Json.JsonElement elm in obj.Value.EnumerateArray())
             {
                 list.Add(Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_VatCalc(elm));
@@ -231,7 +231,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.VatCalcItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_VatCalc(
+        private global::Checkbox.Fdm.GraphQl.State.VatCalcItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_VatCalc(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -249,7 +249,7 @@ namespace Checkbox.Fdm.GraphQl.State
             switch (__typename)
             {
                 case "VatCalcItem":
-                    return new global::Checkbox.Fdm.GraphQl.VatCalcItemData(__typename, new global::System.Nullable<global::Checkbox.Fdm.GraphQl.VatLabel>(Deserialize_NonNullableVatLabel(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "label"))), new global::System.Nullable<bool>(Deserialize_NonNullableBoolean(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "outOfScope"))), new global::System.Nullable<decimal>(Deserialize_NonNullableDecimal(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "rate"))), new global::System.Nullable<decimal>(Deserialize_NonNullableDecimal(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "taxableAmount"))), new global::System.Nullable<decimal>(Deserialize_NonNullableDecimal(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "totalAmount"))), new global::System.Nullable<decimal>(Deserialize_NonNullableDecimal(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "vatAmount"))));
+                    return new global::Checkbox.Fdm.GraphQl.State.VatCalcItemData(__typename, new global::System.Nullable<global::Checkbox.Fdm.GraphQl.VatLabel>(Deserialize_NonNullableVatLabel(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "label"))), new global::System.Nullable<bool>(Deserialize_NonNullableBoolean(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "outOfScope"))), new global::System.Nullable<decimal>(Deserialize_NonNullableDecimal(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "rate"))), new global::System.Nullable<decimal>(Deserialize_NonNullableDecimal(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "taxableAmount"))), new global::System.Nullable<decimal>(Deserialize_NonNullableDecimal(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "totalAmount"))), new global::System.Nullable<decimal>(Deserialize_NonNullableDecimal(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "vatAmount"))));
                 default:
                     throw new global::System.NotSupportedException();
             }
@@ -288,7 +288,7 @@ namespace Checkbox.Fdm.GraphQl.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Checkbox.Fdm.GraphQl.MessageItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_WarningsNonNullableArray(
+            global::Checkbox.Fdm.GraphQl.State.MessageItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_WarningsNonNullableArray(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -302,7 +302,7 @@ namespace Checkbox.Fdm.GraphQl.State
             }
 
             var list = new global::System.Collections.Generic.List<
-                global::Checkbox.Fdm.GraphQl.MessageItemData>();
+                global::Checkbox.Fdm.GraphQl.State.MessageItemData>();
             foreach (global::System.Text.Json.JsonElement elm in obj.Value.EnumerateArray())
             {
                 list.Add(Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings(elm));
@@ -310,7 +310,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.MessageItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings(
+        private global::Checkbox.Fdm.GraphQl.State.MessageItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -328,14 +328,14 @@ namespace Checkbox.Fdm.GraphQl.State
             switch (__typename)
             {
                 case "MessageItem":
-                    return new global::Checkbox.Fdm.GraphQl.MessageItemData(__typename, Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "message")), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Warnings_LocationsNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "locations")), Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings_Extensions(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "extensions")));
+                    return new global::Checkbox.Fdm.GraphQl.State.MessageItemData(__typename, Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "message")), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Warnings_LocationsNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "locations")), Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings_Extensions(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "extensions")));
                 default:
                     throw new global::System.NotSupportedException();
             }
         }
 
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Checkbox.Fdm.GraphQl.LocationItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Warnings_LocationsNonNullableArray(
+            global::Checkbox.Fdm.GraphQl.State.LocationItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Warnings_LocationsNonNullableArray(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -349,7 +349,7 @@ namespace Checkbox.Fdm.GraphQl.State
             }
 
             var list = new global::System.Collections.Generic.List<
-                global::Checkbox.Fdm.GraphQl.LocationItemData>();
+                global::Checkbox.Fdm.GraphQl.State.LocationItemData>();
             foreach (global::System.Text.Json.JsonElement elm in obj.Value.EnumerateArray())
             {
                 list.Add(Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings_Locations(elm));
@@ -357,7 +357,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.LocationItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings_Locations(
+        private global::Checkbox.Fdm.GraphQl.State.LocationItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings_Locations(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -375,13 +375,13 @@ namespace Checkbox.Fdm.GraphQl.State
             switch (__typename)
             {
                 case "LocationItem":
-                    return new global::Checkbox.Fdm.GraphQl.LocationItemData(__typename, new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "line"))), new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "column"))));
+                    return new global::Checkbox.Fdm.GraphQl.State.LocationItemData(__typename, new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "line"))), new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "column"))));
                 default:
                     throw new global::System.NotSupportedException();
             }
         }
 
-        private global::Checkbox.Fdm.GraphQl.ExtensionItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings_Extensions(
+        private global::Checkbox.Fdm.GraphQl.State.ExtensionItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings_Extensions(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -399,7 +399,7 @@ namespace Checkbox.Fdm.GraphQl.State
             switch (__typename)
             {
                 case "ExtensionItem":
-                    return new global::Checkbox.Fdm.GraphQl.ExtensionItemData(__typename, new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Category>(Deserialize_NonNullableCategory(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "category"))), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Code>(Deserialize_NonNullableCode(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "code"))), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Display>(Deserialize_NonNullableDisplay(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "showPos"))), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Warnings_Extensions_DataNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "data")));
+                    return new global::Checkbox.Fdm.GraphQl.State.ExtensionItemData(__typename, new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Category>(Deserialize_NonNullableCategory(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "category"))), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Code>(Deserialize_NonNullableCode(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "code"))), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Display>(Deserialize_NonNullableDisplay(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "showPos"))), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Warnings_Extensions_DataNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "data")));
                 default:
                     throw new global::System.NotSupportedException();
             }
@@ -454,7 +454,7 @@ namespace Checkbox.Fdm.GraphQl.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Checkbox.Fdm.GraphQl.DataItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Warnings_Extensions_DataNonNullableArray(
+            global::Checkbox.Fdm.GraphQl.State.DataItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Warnings_Extensions_DataNonNullableArray(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -468,7 +468,7 @@ namespace Checkbox.Fdm.GraphQl.State
             }
 
             var list = new global::System.Collections.Generic.List<
-                global::Checkbox.Fdm.GraphQl.DataItemData>();
+                global::Checkbox.Fdm.GraphQl.State.DataItemData>();
             foreach (global::System.Text.Json.JsonElement elm in obj.Value.EnumerateArray())
             {
                 list.Add(Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings_Extensions_Data(elm));
@@ -476,7 +476,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.DataItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings_Extensions_Data(
+        private global::Checkbox.Fdm.GraphQl.State.DataItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Warnings_Extensions_Data(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -494,14 +494,14 @@ namespace Checkbox.Fdm.GraphQl.State
             switch (__typename)
             {
                 case "DataItem":
-                    return new global::Checkbox.Fdm.GraphQl.DataItemData(__typename, Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "name")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "value")));
+                    return new global::Checkbox.Fdm.GraphQl.State.DataItemData(__typename, Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "name")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "value")));
                 default:
                     throw new global::System.NotSupportedException();
             }
         }
 
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Checkbox.Fdm.GraphQl.MessageItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_InformationsNonNullableArray(
+            global::Checkbox.Fdm.GraphQl.State.MessageItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_InformationsNonNullableArray(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -515,7 +515,7 @@ namespace Checkbox.Fdm.GraphQl.State
             }
 
             var list = new global::System.Collections.Generic.List<
-                global::Checkbox.Fdm.GraphQl.MessageItemData>();
+                global::Checkbox.Fdm.GraphQl.State.MessageItemData>();
             foreach (global::System.Text.Json.JsonElement elm in obj.Value.EnumerateArray())
             {
                 list.Add(Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations(elm));
@@ -523,7 +523,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.MessageItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations(
+        private global::Checkbox.Fdm.GraphQl.State.MessageItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -541,14 +541,14 @@ namespace Checkbox.Fdm.GraphQl.State
             switch (__typename)
             {
                 case "MessageItem":
-                    return new global::Checkbox.Fdm.GraphQl.MessageItemData(__typename, Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "message")), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Informations_LocationsNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "locations")), Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations_Extensions(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "extensions")));
+                    return new global::Checkbox.Fdm.GraphQl.State.MessageItemData(__typename, Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "message")), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Informations_LocationsNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "locations")), Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations_Extensions(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "extensions")));
                 default:
                     throw new global::System.NotSupportedException();
             }
         }
 
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Checkbox.Fdm.GraphQl.LocationItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Informations_LocationsNonNullableArray(
+            global::Checkbox.Fdm.GraphQl.State.LocationItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Informations_LocationsNonNullableArray(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -562,7 +562,7 @@ namespace Checkbox.Fdm.GraphQl.State
             }
 
             var list = new global::System.Collections.Generic.List<
-                global::Checkbox.Fdm.GraphQl.LocationItemData>();
+                global::Checkbox.Fdm.GraphQl.State.LocationItemData>();
             foreach (global::System.Text.Json.JsonElement elm in obj.Value.EnumerateArray())
             {
                 list.Add(Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations_Locations(elm));
@@ -570,7 +570,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.LocationItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations_Locations(
+        private global::Checkbox.Fdm.GraphQl.State.LocationItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations_Locations(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -588,13 +588,13 @@ namespace Checkbox.Fdm.GraphQl.State
             switch (__typename)
             {
                 case "LocationItem":
-                    return new global::Checkbox.Fdm.GraphQl.LocationItemData(__typename, new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "line"))), new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "column"))));
+                    return new global::Checkbox.Fdm.GraphQl.State.LocationItemData(__typename, new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "line"))), new global::System.Nullable<int>(Deserialize_NonNullableInt32(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "column"))));
                 default:
                     throw new global::System.NotSupportedException();
             }
         }
 
-        private global::Checkbox.Fdm.GraphQl.ExtensionItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations_Extensions(
+        private global::Checkbox.Fdm.GraphQl.State.ExtensionItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations_Extensions(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -612,14 +612,14 @@ namespace Checkbox.Fdm.GraphQl.State
             switch (__typename)
             {
                 case "ExtensionItem":
-                    return new global::Checkbox.Fdm.GraphQl.ExtensionItemData(__typename, new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Category>(Deserialize_NonNullableCategory(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "category"))), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Code>(Deserialize_NonNullableCode(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "code"))), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Display>(Deserialize_NonNullableDisplay(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "showPos"))), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Informations_Extensions_DataNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "data")));
+                    return new global::Checkbox.Fdm.GraphQl.State.ExtensionItemData(__typename, new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Category>(Deserialize_NonNullableCategory(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "category"))), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Code>(Deserialize_NonNullableCode(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "code"))), new global::System.Nullable<global::Checkbox.Fdm.GraphQl.Display>(Deserialize_NonNullableDisplay(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "showPos"))), Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Informations_Extensions_DataNonNullableArray(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "data")));
                 default:
                     throw new global::System.NotSupportedException();
             }
         }
 
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Checkbox.Fdm.GraphQl.DataItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Informations_Extensions_DataNonNullableArray(
+            global::Checkbox.Fdm.GraphQl.State.DataItemData> Deserialize_ISignReportTurnoverX_SignReportTurnoverX_Informations_Extensions_DataNonNullableArray(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -633,7 +633,7 @@ namespace Checkbox.Fdm.GraphQl.State
             }
 
             var list = new global::System.Collections.Generic.List<
-                global::Checkbox.Fdm.GraphQl.DataItemData>();
+                global::Checkbox.Fdm.GraphQl.State.DataItemData>();
             foreach (global::System.Text.Json.JsonElement elm in obj.Value.EnumerateArray())
             {
                 list.Add(Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations_Extensions_Data(elm));
@@ -641,7 +641,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return list;
         }
 
-        private global::Checkbox.Fdm.GraphQl.DataItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations_Extensions_Data(
+        private global::Checkbox.Fdm.GraphQl.State.DataItemData Deserialize_NonNullableISignReportTurnoverX_SignReportTurnoverX_Informations_Extensions_Data(
             global::System.Nullable<global::System.Text.Json.JsonElement> obj)
         {
             if (!obj.HasValue)
@@ -659,7 +659,7 @@ namespace Checkbox.Fdm.GraphQl.State
             switch (__typename)
             {
                 case "DataItem":
-                    return new global::Checkbox.Fdm.GraphQl.DataItemData(__typename, Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "name")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "value")));
+                    return new global::Checkbox.Fdm.GraphQl.State.DataItemData(__typename, Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "name")), Deserialize_NonNullableString(global::StrawberryShake.Json.JsonElementExtensions.GetPropertyOrNull(obj, "value")));
                 default:
                     throw new global::System.NotSupportedException();
             }

@@ -17,7 +17,7 @@ namespace Checkbox.Fdm.GraphQl.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     internal class SignReportUserXBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.State.ISignReportUserXResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.ISignReportUserXResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.InOut> _inOutParser;
 
@@ -55,7 +55,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// serializer setup shows up at the first resolution.
         /// </summary>
         public SignReportUserXBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignReportUserXResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignReportUserXResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             // The result data factory is required. A null factory fails immediately instead of at
@@ -159,7 +159,7 @@ namespace Checkbox.Fdm.GraphQl.State
         }
 
         protected override global::StrawberryShake.IOperationResultDataFactory<
-            global::Checkbox.Fdm.GraphQl.State.ISignReportUserXResult> ResultDataFactory
+            global::Checkbox.Fdm.GraphQl.ISignReportUserXResult> ResultDataFactory
         { get; }
 
         /// <summary>

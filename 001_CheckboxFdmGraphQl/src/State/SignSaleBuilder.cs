@@ -13,25 +13,25 @@ namespace Checkbox.Fdm.GraphQl.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     internal class SignSaleBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.State.ISignSaleResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.ISignSaleResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventLabel> _eventLabelParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.CostCenterType> _costCenterTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.TransactionLineType> _transactionLineTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.QuantityType> _quantityTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.NegQuantityReason> _negQuantityReasonParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.VatLabel> _vatLabelParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.PriceChangeScope> _priceChangeScopeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.PriceChangeType> _priceChangeTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.PaymentType> _paymentTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.InputMethod> _inputMethodParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.PaymentLineType> _paymentLineTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Language> _languageParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.TicketMedium> _ticketMediumParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventOperation> _eventOperationParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Category> _categoryParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Code> _codeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Display> _displayParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventLabel> _eventLabelParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.CostCenterType> _costCenterTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.TransactionLineType> _transactionLineTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.QuantityType> _quantityTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.NegQuantityReason> _negQuantityReasonParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.VatLabel> _vatLabelParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.PriceChangeScope> _priceChangeScopeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.PriceChangeType> _priceChangeTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.PaymentType> _paymentTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.InputMethod> _inputMethodParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.PaymentLineType> _paymentLineTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Language> _languageParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.TicketMedium> _ticketMediumParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventOperation> _eventOperationParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Category> _categoryParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Code> _codeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Display> _displayParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Int32, global::System.Int32> _intParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Decimal, global::System.Decimal> _decimalParser;
@@ -43,7 +43,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// a response.
         /// </summary>
         public SignSaleBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignSaleResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignSaleResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             // Only resultDataFactory is null-checked. A null serializerResolver surfaces as a
@@ -53,39 +53,39 @@ namespace Checkbox.Fdm.GraphQl.State
             // The string passed to the resolver must match the scalar or enum name the serializer
             // was registered under. The type arguments must match its runtime and serialized
             // types, or resolution fails.
-            _eventLabelParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventLabel>("EventLabel") ??
+            _eventLabelParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventLabel>("EventLabel") ??
                 throw new global::System.ArgumentException("No serializer for type `EventLabel` found.");
-            _costCenterTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.CostCenterType>("CostCenterType") ??
+            _costCenterTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.CostCenterType>("CostCenterType") ??
                 throw new global::System.ArgumentException("No serializer for type `CostCenterType` found.");
-            _transactionLineTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.TransactionLineType>("TransactionLineType") ??
+            _transactionLineTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.TransactionLineType>("TransactionLineType") ??
                 throw new global::System.ArgumentException("No serializer for type `TransactionLineType` found.");
-            _quantityTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.QuantityType>("QuantityType") ??
+            _quantityTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.QuantityType>("QuantityType") ??
                 throw new global::System.ArgumentException("No serializer for type `QuantityType` found.");
-            _negQuantityReasonParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.NegQuantityReason>("NegQuantityReason") ??
+            _negQuantityReasonParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.NegQuantityReason>("NegQuantityReason") ??
                 throw new global::System.ArgumentException("No serializer for type `NegQuantityReason` found.");
-            _vatLabelParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.VatLabel>("VatLabel") ??
+            _vatLabelParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.VatLabel>("VatLabel") ??
                 throw new global::System.ArgumentException("No serializer for type `VatLabel` found.");
-            _priceChangeScopeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.PriceChangeScope>("PriceChangeScope") ??
+            _priceChangeScopeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.PriceChangeScope>("PriceChangeScope") ??
                 throw new global::System.ArgumentException("No serializer for type `PriceChangeScope` found.");
-            _priceChangeTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.PriceChangeType>("PriceChangeType") ??
+            _priceChangeTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.PriceChangeType>("PriceChangeType") ??
                 throw new global::System.ArgumentException("No serializer for type `PriceChangeType` found.");
-            _paymentTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.PaymentType>("PaymentType") ??
+            _paymentTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.PaymentType>("PaymentType") ??
                 throw new global::System.ArgumentException("No serializer for type `PaymentType` found.");
-            _inputMethodParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.InputMethod>("InputMethod") ??
+            _inputMethodParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.InputMethod>("InputMethod") ??
                 throw new global::System.ArgumentException("No serializer for type `InputMethod` found.");
-            _paymentLineTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.PaymentLineType>("PaymentLineType") ??
+            _paymentLineTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.PaymentLineType>("PaymentLineType") ??
                 throw new global::System.ArgumentException("No serializer for type `PaymentLineType` found.");
-            _languageParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Language>("Language") ??
+            _languageParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Language>("Language") ??
                 throw new global::System.ArgumentException("No serializer for type `Language` found.");
-            _ticketMediumParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.TicketMedium>("TicketMedium") ??
+            _ticketMediumParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.TicketMedium>("TicketMedium") ??
                 throw new global::System.ArgumentException("No serializer for type `TicketMedium` found.");
-            _eventOperationParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventOperation>("EventOperation") ??
+            _eventOperationParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventOperation>("EventOperation") ??
                 throw new global::System.ArgumentException("No serializer for type `EventOperation` found.");
-            _categoryParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Category>("Category") ??
+            _categoryParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Category>("Category") ??
                 throw new global::System.ArgumentException("No serializer for type `Category` found.");
-            _codeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Code>("Code") ??
+            _codeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Code>("Code") ??
                 throw new global::System.ArgumentException("No serializer for type `Code` found.");
-            _displayParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Display>("Display") ??
+            _displayParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Display>("Display") ??
                 throw new global::System.ArgumentException("No serializer for type `Display` found.");
             // The built-in scalar names "String", "Int", "Decimal" and "Boolean" are looked up the
             // same way as the enums. Replacing their serializers changes how every field of that
@@ -100,7 +100,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 throw new global::System.ArgumentException("No serializer for type `Boolean` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignSaleResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignSaleResult> ResultDataFactory { get; }
 
         /// <summary>
         /// The whole payload sits under "signSale". A missing or null signSale throws instead of
@@ -193,7 +193,7 @@ namespace Checkbox.Fdm.GraphQl.State
             return _stringParser.Parse(((global::System.Text.Json.JsonElement)obj).GetString());
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.EventOperation Deserialize_NonNullableEventOperation(global::System.Text.Json.JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.EventOperation Deserialize_NonNullableEventOperation(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null) throw new global::System.ArgumentNullException();
             if (((global::System.Text.Json.JsonElement)obj).ValueKind == global::System.Text.Json.JsonValueKind.Null) throw new global::System.ArgumentNullException();
@@ -229,7 +229,7 @@ namespace Checkbox.Fdm.GraphQl.State
             }
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.EventLabel Deserialize_NonNullableEventLabel(global::System.Text.Json.JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.EventLabel Deserialize_NonNullableEventLabel(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null) throw new global::System.ArgumentNullException();
             if (((global::System.Text.Json.JsonElement)obj).ValueKind == global::System.Text.Json.JsonValueKind.Null) throw new global::System.ArgumentNullException();
@@ -303,7 +303,7 @@ namespace Checkbox.Fdm.GraphQl.State
             }
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.VatLabel Deserialize_NonNullableVatLabel(global::System.Text.Json.JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.VatLabel Deserialize_NonNullableVatLabel(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null) throw new global::System.ArgumentNullException();
             if (((global::System.Text.Json.JsonElement)obj).ValueKind == global::System.Text.Json.JsonValueKind.Null) throw new global::System.ArgumentNullException();
@@ -422,21 +422,21 @@ namespace Checkbox.Fdm.GraphQl.State
             }
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.Category Deserialize_NonNullableCategory(global::System.Text.Json.JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.Category Deserialize_NonNullableCategory(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null) throw new global::System.ArgumentNullException();
             if (((global::System.Text.Json.JsonElement)obj).ValueKind == global::System.Text.Json.JsonValueKind.Null) throw new global::System.ArgumentNullException();
             return _categoryParser.Parse(((global::System.Text.Json.JsonElement)obj).GetString());
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.Code Deserialize_NonNullableCode(global::System.Text.Json.JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.Code Deserialize_NonNullableCode(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null) throw new global::System.ArgumentNullException();
             if (((global::System.Text.Json.JsonElement)obj).ValueKind == global::System.Text.Json.JsonValueKind.Null) throw new global::System.ArgumentNullException();
             return _codeParser.Parse(((global::System.Text.Json.JsonElement)obj).GetString());
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.Display Deserialize_NonNullableDisplay(global::System.Text.Json.JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.Display Deserialize_NonNullableDisplay(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null) throw new global::System.ArgumentNullException();
             if (((global::System.Text.Json.JsonElement)obj).ValueKind == global::System.Text.Json.JsonValueKind.Null) throw new global::System.ArgumentNullException();

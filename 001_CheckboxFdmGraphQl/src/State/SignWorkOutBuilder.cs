@@ -9,15 +9,15 @@ namespace Checkbox.Fdm.GraphQl.State
     /// checked for presence and for JSON null, and the first violation aborts the whole result.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-    internal class SignWorkOutBuilder : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.State.ISignWorkOutResult>
+    internal class SignWorkOutBuilder : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.ISignWorkOutResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Language> _languageParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.TicketMedium> _ticketMediumParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventOperation> _eventOperationParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventLabel> _eventLabelParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Category> _categoryParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Code> _codeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Display> _displayParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Language> _languageParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.TicketMedium> _ticketMediumParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventOperation> _eventOperationParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventLabel> _eventLabelParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Category> _categoryParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Code> _codeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Display> _displayParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Int32, global::System.Int32> _intParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Boolean, global::System.Boolean> _booleanParser;
@@ -28,26 +28,26 @@ namespace Checkbox.Fdm.GraphQl.State
         /// registration fails here with ArgumentException, not later during parsing.
         /// </summary>
         public SignWorkOutBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignWorkOutResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignWorkOutResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             // Only the factory is null-checked explicitly. Each parser lookup throws on its own if
             // nothing is registered under that name.
             ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
-            _languageParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Language>("Language") ?? throw new global::System.ArgumentException("No serializer for type `Language` found.");
-            _ticketMediumParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.TicketMedium>("TicketMedium") ?? throw new global::System.ArgumentException("No serializer for type `TicketMedium` found.");
-            _eventOperationParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventOperation>("EventOperation") ?? throw new global::System.ArgumentException("No serializer for type `EventOperation` found.");
-            _eventLabelParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.EventLabel>("EventLabel") ?? throw new global::System.ArgumentException("No serializer for type `EventLabel` found.");
-            _categoryParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Category>("Category") ?? throw new global::System.ArgumentException("No serializer for type `Category` found.");
-            _codeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Code>("Code") ?? throw new global::System.ArgumentException("No serializer for type `Code` found.");
-            _displayParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.State.Display>("Display") ?? throw new global::System.ArgumentException("No serializer for type `Display` found.");
+            _languageParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Language>("Language") ?? throw new global::System.ArgumentException("No serializer for type `Language` found.");
+            _ticketMediumParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.TicketMedium>("TicketMedium") ?? throw new global::System.ArgumentException("No serializer for type `TicketMedium` found.");
+            _eventOperationParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventOperation>("EventOperation") ?? throw new global::System.ArgumentException("No serializer for type `EventOperation` found.");
+            _eventLabelParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.EventLabel>("EventLabel") ?? throw new global::System.ArgumentException("No serializer for type `EventLabel` found.");
+            _categoryParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Category>("Category") ?? throw new global::System.ArgumentException("No serializer for type `Category` found.");
+            _codeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Code>("Code") ?? throw new global::System.ArgumentException("No serializer for type `Code` found.");
+            _displayParser = serializerResolver.GetLeafValueParser<global::System.String, global::Checkbox.Fdm.GraphQl.Display>("Display") ?? throw new global::System.ArgumentException("No serializer for type `Display` found.");
             _stringParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("String") ?? throw new global::System.ArgumentException("No serializer for type `String` found.");
             _intParser = serializerResolver.GetLeafValueParser<global::System.Int32, global::System.Int32>("Int") ?? throw new global::System.ArgumentException("No serializer for type `Int` found.");
             _booleanParser = serializerResolver.GetLeafValueParser<global::System.Boolean, global::System.Boolean>("Boolean") ?? throw new global::System.ArgumentException("No serializer for type `Boolean` found.");
             _decimalParser = serializerResolver.GetLeafValueParser<global::System.Decimal, global::System.Decimal>("Decimal") ?? throw new global::System.ArgumentException("No serializer for type `Decimal` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.ISignWorkOutResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.ISignWorkOutResult> ResultDataFactory { get; }
 
         /// <summary>
         /// This is the entry point for one response's data object. A missing or null "signWorkOut"
@@ -92,9 +92,6 @@ namespace Checkbox.Fdm.GraphQl.State
                     digitalSignature: Deserialize_NonNullableString(obj.GetPropertyOrNull("digitalSignature")),
                     bufferCapacityUsed: Deserialize_NonNullableDecimal(obj.GetPropertyOrNull("bufferCapacityUsed")),
                     fdmRef: Deserialize_NonNullableISignWorkOut_SignWorkOut_FdmRef(obj.GetPropertyOrNull("fdmRef")),
-                    refundReceiptId: null,
-                    showPos: null,
-                    text: null,
                     warnings: Deserialize_ISignWorkOut_SignWorkOut_WarningsNonNullableArray(obj.GetPropertyOrNull("warnings")),
                     informations: Deserialize_ISignWorkOut_SignWorkOut_InformationsNonNullableArray(obj.GetPropertyOrNull("informations")),
                     footer: Deserialize_NonNullableStringNonNullableArray(obj.GetPropertyOrNull("footer"))
@@ -136,7 +133,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 : _intParser.Parse(obj.Value.GetInt32())!;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.EventOperation Deserialize_NonNullableEventOperation(global::System.Text.Json.JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.EventOperation Deserialize_NonNullableEventOperation(global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
             {
@@ -190,7 +187,7 @@ namespace Checkbox.Fdm.GraphQl.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.EventLabel Deserialize_NonNullableEventLabel(global::System.Text.Json.JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.EventLabel Deserialize_NonNullableEventLabel(global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
             {
@@ -325,7 +322,7 @@ namespace Checkbox.Fdm.GraphQl.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.Category Deserialize_NonNullableCategory(global::System.Text.Json.JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.Category Deserialize_NonNullableCategory(global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
             {
@@ -337,7 +334,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 : _categoryParser.Parse(obj.Value.GetString())!;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.Code Deserialize_NonNullableCode(global::System.Text.Json.JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.Code Deserialize_NonNullableCode(global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
             {
@@ -349,7 +346,7 @@ namespace Checkbox.Fdm.GraphQl.State
                 : _codeParser.Parse(obj.Value.GetString())!;
         }
 
-        private global::Checkbox.Fdm.GraphQl.State.Display Deserialize_NonNullableDisplay(global::System.Text.Json.JsonElement? obj)
+        private global::Checkbox.Fdm.GraphQl.Display Deserialize_NonNullableDisplay(global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
             {

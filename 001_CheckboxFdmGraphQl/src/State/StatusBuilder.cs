@@ -18,7 +18,7 @@ namespace Checkbox.Fdm.GraphQl.State
     /// Status
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-    internal class StatusBuilder : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.State.IStatusResult>
+    internal class StatusBuilder : global::StrawberryShake.OperationResultBuilder<global::Checkbox.Fdm.GraphQl.IStatusResult>
     {
         /// <summary>
         /// Each parser is looked up by its GraphQL scalar name in the constructor, so a scalar with
@@ -40,7 +40,7 @@ namespace Checkbox.Fdm.GraphQl.State
         /// partial result is returned.
         /// </summary>
         public StatusBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.IStatusResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.IStatusResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             // The result data factory is required. The serializer resolver is used only inside
@@ -59,7 +59,7 @@ namespace Checkbox.Fdm.GraphQl.State
             _intParser = serializerResolver.GetLeafValueParser<global::System.Int32, int>("Int") ?? throw new global::System.ArgumentException("No serializer for type `Int` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.State.IStatusResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Checkbox.Fdm.GraphQl.IStatusResult> ResultDataFactory { get; }
 
         /// <summary>
         /// The root property "status" is required. If it is missing or null, the throw comes from

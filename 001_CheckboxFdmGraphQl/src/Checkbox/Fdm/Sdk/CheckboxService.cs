@@ -13,6 +13,7 @@ using Checkbox.Fdm.Core.PosModels.Actions.Transaction;
 using Checkbox.Fdm.Core.PosModels.Checkbox;
 using Checkbox.Fdm.Core.PosModels.Costcenters;
 using Checkbox.Fdm.Core.Providers;
+using Checkbox.Fdm.Core.Exceptions;
 using Checkbox.Fdm.Sdk.Exceptions;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
@@ -30,7 +31,7 @@ public class CheckboxService : ICheckboxService
     private readonly ICheckboxAddressProvider _checkboxAddressProvider;
     private readonly List<PhysicalCheckbox> _physicalCheckboxes;
     private OperationMode _mode;
-    private string _apiServerAddress = "https://api.fdm-provider.example";
+    private string _apiServerAddress = Environment.GetEnvironmentVariable("CHECKBOX_API_SERVER_ADDRESS") ?? "https://api.fdm-provider.example";
     /// <summary>
     /// Guards the device list and the selection indices. The mode setter takes it too, so mode
     /// changes do not interleave with device selection.
@@ -447,7 +448,7 @@ public class CheckboxService : ICheckboxService
         => !cancellationToken.IsCancellationRequested &&
            ex is CheckboxException or HttpRequestException or TaskCanceledException;
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignCopy(CopyInput input,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignCopy(CopyInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -488,7 +489,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignWorkInAsync(WorkInOutInput input,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignWorkInAsync(WorkInOutInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -523,7 +524,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignWorkOutAsync(WorkInOutInput input,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignWorkOutAsync(WorkInOutInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -558,7 +559,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignInvoiceAsync(InvoiceInput input,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignInvoiceAsync(InvoiceInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -592,7 +593,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignSaleAsync(SaleInput input,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignSaleAsync(SaleInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -626,7 +627,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignCostCenterChangeAsync(
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignCostCenterChangeAsync(
         CostCenterChangeInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
@@ -662,7 +663,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignOrderAsync(OrderInput input,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignOrderAsync(OrderInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -696,7 +697,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignPreBillAsync(PreBillInput input,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignPreBillAsync(PreBillInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -729,7 +730,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignMoneyInOut(MoneyInOutInput input,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignMoneyInOut(MoneyInOutInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -763,7 +764,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignDrawerOpen(DrawerOpenInput input,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignDrawerOpen(DrawerOpenInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -797,7 +798,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignPaymentCorrection(
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignPaymentCorrection(
         PaymentCorrectionInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
@@ -833,7 +834,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignReportTurnoverX(
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignReportTurnoverX(
         ReportTurnoverXInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
@@ -869,7 +870,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignReportTurnoverZ(
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignReportTurnoverZ(
         ReportTurnoverZInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
@@ -905,7 +906,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignReportUserX(ReportUserXInput input,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignReportUserX(ReportUserXInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -939,7 +940,7 @@ public class CheckboxService : ICheckboxService
         }
     }
 
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> FdmSignReportUserZ(ReportUserZInput input,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> FdmSignReportUserZ(ReportUserZInput input,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -977,7 +978,7 @@ public class CheckboxService : ICheckboxService
     /// Converts a POS action into the matching GraphQL input and signs it. Language is always Nl.
     /// PosDateTime is the local time at the moment of signing, not a time carried by the action.
     /// </summary>
-    public async Task<(SignResult? Success, List<MessageItem>? Errors)> SignPosAction(IPosAction posActionToSign,
+    public async Task<(SignResult? SignResult, List<MessageItem>? MessageItems)> SignPosAction(IPosAction posActionToSign,
         bool training = false,
         CancellationToken cancellationToken = default)
     {
@@ -988,7 +989,7 @@ public class CheckboxService : ICheckboxService
                 {
                     var input = new SaleInput
                     {
-                        Language = Language.Nl,
+                        Language = Language.NL,
                         VatNo = posSalesAction.Company.VatNo,
                         EstNo = posSalesAction.Company.EstNo,
                         PosId = posSalesAction.PosSystem.PosId,
@@ -1046,7 +1047,7 @@ public class CheckboxService : ICheckboxService
                 {
                     var input = new OrderInput
                     {
-                        Language = Language.Nl,
+                        Language = Language.NL,
                         VatNo = posOrderAction.Company.VatNo,
                         EstNo = posOrderAction.Company.EstNo,
                         PosId = posOrderAction.PosSystem.PosId,
@@ -1091,10 +1092,10 @@ public class CheckboxService : ICheckboxService
             case PosOrderTransferAction posOrderTransferAction:
                 {
                     // Cost-center changes, money transfers, drawer opens, payment corrections and
-                    // work events always use TicketMedium.Printed, whatever the action holds.
+                    // work events always use TicketMedium.PAPER, whatever the action holds.
                     var input = new CostCenterChangeInput
                     {
-                        Language = Language.Nl,
+                        Language = Language.NL,
                         VatNo = posOrderTransferAction.Company.VatNo,
                         EstNo = posOrderTransferAction.Company.EstNo,
                         PosId = posOrderTransferAction.PosSystem.PosId,
@@ -1105,7 +1106,7 @@ public class CheckboxService : ICheckboxService
                         TerminalId = posOrderTransferAction.Terminal.TerminalName,
                         BookingPeriodId = posOrderTransferAction.BookingPeriod.BookingPeriodId.ToString(),
                         BookingDate = posOrderTransferAction.BookingPeriod.BookingDate.ToCheckboxDateString(),
-                        TicketMedium = TicketMedium.Printed,
+                        TicketMedium = TicketMedium.PAPER,
                         EmployeeId = posOrderTransferAction.Employee.Insz,
                         Transfer = new TransferInput
                         {
@@ -1177,7 +1178,7 @@ public class CheckboxService : ICheckboxService
                 {
                     var input = new PreBillInput
                     {
-                        Language = Language.Nl,
+                        Language = Language.NL,
                         VatNo = posPreBillAction.Company.VatNo,
                         EstNo = posPreBillAction.Company.EstNo,
                         PosId = posPreBillAction.PosSystem.PosId,
@@ -1223,7 +1224,7 @@ public class CheckboxService : ICheckboxService
                 {
                     var input = new MoneyInOutInput
                     {
-                        Language = Language.Nl,
+                        Language = Language.NL,
                         VatNo = posMoneyTransferAction.Company.VatNo,
                         EstNo = posMoneyTransferAction.Company.EstNo,
                         PosId = posMoneyTransferAction.PosSystem.PosId,
@@ -1234,7 +1235,7 @@ public class CheckboxService : ICheckboxService
                         TerminalId = posMoneyTransferAction.Terminal.TerminalName,
                         BookingPeriodId = posMoneyTransferAction.BookingPeriod.BookingPeriodId.ToString(),
                         BookingDate = posMoneyTransferAction.BookingPeriod.BookingDate.ToCheckboxDateString(),
-                        TicketMedium = TicketMedium.Printed,
+                        TicketMedium = TicketMedium.PAPER,
                         EmployeeId = posMoneyTransferAction.Employee.Insz,
                         Financials = posMoneyTransferAction.MoneyTransfers.Select(payment => new MoneyInOutLineInput
                         {
@@ -1257,7 +1258,7 @@ public class CheckboxService : ICheckboxService
                 {
                     var input = new DrawerOpenInput
                     {
-                        Language = Language.Nl,
+                        Language = Language.NL,
                         VatNo = posDrawerOpenAction.Company.VatNo,
                         EstNo = posDrawerOpenAction.Company.EstNo,
                         PosId = posDrawerOpenAction.PosSystem.PosId,
@@ -1268,7 +1269,7 @@ public class CheckboxService : ICheckboxService
                         TerminalId = posDrawerOpenAction.Terminal.TerminalName,
                         BookingPeriodId = posDrawerOpenAction.BookingPeriod.BookingPeriodId.ToString(),
                         BookingDate = posDrawerOpenAction.BookingPeriod.BookingDate.ToCheckboxDateString(),
-                        TicketMedium = TicketMedium.Printed,
+                        TicketMedium = TicketMedium.PAPER,
                         EmployeeId = posDrawerOpenAction.Employee.Insz,
                         Drawer = new DrawerInput
                         {
@@ -1282,7 +1283,7 @@ public class CheckboxService : ICheckboxService
                 {
                     var input = new PaymentCorrectionInput
                     {
-                        Language = Language.Nl,
+                        Language = Language.NL,
                         VatNo = posPaymentCorrectionAction.Company.VatNo,
                         EstNo = posPaymentCorrectionAction.Company.EstNo,
                         PosId = posPaymentCorrectionAction.PosSystem.PosId,
@@ -1293,7 +1294,7 @@ public class CheckboxService : ICheckboxService
                         TerminalId = posPaymentCorrectionAction.Terminal.TerminalName,
                         BookingPeriodId = posPaymentCorrectionAction.BookingPeriod.BookingPeriodId.ToString(),
                         BookingDate = posPaymentCorrectionAction.BookingPeriod.BookingDate.ToCheckboxDateString(),
-                        TicketMedium = TicketMedium.Printed,
+                        TicketMedium = TicketMedium.PAPER,
                         EmployeeId = posPaymentCorrectionAction.Employee.Insz,
                         FdmRef = MapSignReference(posPaymentCorrectionAction.CheckboxReference),
                         Financials = posPaymentCorrectionAction.Payments.Select(payment => new PaymentLineInput
@@ -1313,7 +1314,7 @@ public class CheckboxService : ICheckboxService
                 {
                     var input = new WorkInOutInput
                     {
-                        Language = Language.Nl,
+                        Language = Language.NL,
                         VatNo = posWorkAction.Company.VatNo,
                         EstNo = posWorkAction.Company.EstNo,
                         PosId = posWorkAction.PosSystem.PosId,
@@ -1324,11 +1325,11 @@ public class CheckboxService : ICheckboxService
                         TerminalId = posWorkAction.Terminal.TerminalName,
                         BookingPeriodId = posWorkAction.BookingPeriod.BookingPeriodId.ToString(),
                         BookingDate = posWorkAction.BookingPeriod.BookingDate.ToCheckboxDateString(),
-                        TicketMedium = TicketMedium.Printed,
+                        TicketMedium = TicketMedium.PAPER,
                         EmployeeId = posWorkAction.Employee.Insz
                     };
-                    // WorkType.On signs a work-in. Every other value signs a work-out.
-                    return posWorkAction.Type == WorkType.On
+                    // WorkType.WORK_IN signs a work-in. Every other value signs a work-out.
+                    return posWorkAction.Type == WorkType.WORK_IN
                         ? await this.FdmSignWorkInAsync(input, training, cancellationToken)
                         : await this.FdmSignWorkOutAsync(input, training, cancellationToken);
                 }
@@ -1336,7 +1337,7 @@ public class CheckboxService : ICheckboxService
                 {
                     var input = new InvoiceInput
                     {
-                        Language = Language.Nl,
+                        Language = Language.NL,
                         VatNo = posInvoiceAction.Company.VatNo,
                         EstNo = posInvoiceAction.Company.EstNo,
                         PosId = posInvoiceAction.PosSystem.PosId,
@@ -1360,7 +1361,7 @@ public class CheckboxService : ICheckboxService
                 {
                     var input = new CopyInput
                     {
-                        Language = Language.Nl,
+                        Language = Language.NL,
                         VatNo = posCopyAction.Company.VatNo,
                         EstNo = posCopyAction.Company.EstNo,
                         PosId = posCopyAction.PosSystem.PosId,
@@ -1381,7 +1382,7 @@ public class CheckboxService : ICheckboxService
             {
                 var input = new ReportTurnoverXInput
                 {
-                    Language = Language.Nl,
+                    Language = Language.NL,
                     VatNo = posReportTurnoverXAction.Company.VatNo,
                     EstNo = posReportTurnoverXAction.Company.EstNo,
                     PosId = posReportTurnoverXAction.PosSystem.PosId,

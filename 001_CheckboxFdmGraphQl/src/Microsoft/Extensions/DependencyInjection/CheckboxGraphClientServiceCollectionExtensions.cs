@@ -1,6 +1,5 @@
 using System.Linq;
 using Checkbox.Fdm.GraphQl;
-using Checkbox.Fdm.GraphQl.Mapper;
 using Microsoft.Extensions.DependencyInjection;
 
 #pragma warning disable

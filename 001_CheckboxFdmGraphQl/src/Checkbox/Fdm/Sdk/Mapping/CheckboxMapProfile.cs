@@ -33,7 +33,7 @@ public  class CheckboxMapProfile : Profile
         // The device and the three message lists are nested inside the status result. They are
         // mapped from their own generated types so the status converts as a whole.
         CreateMap<Status_Status_FdmStatus, FdmStatus>();
-        CreateMap<Status_Status_Device_Device, Device>();
+        CreateMap<Status_Status_Device_Device, Core.Models.Queries.Device>();
 
         #region Messages
 

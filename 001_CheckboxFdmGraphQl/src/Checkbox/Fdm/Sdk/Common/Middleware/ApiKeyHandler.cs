@@ -17,11 +17,11 @@ namespace Checkbox.Fdm.Sdk.Common.Middleware
         {
             // The header is added only when a key is present; a null provider or empty key sends
             // the request without it.
-            if (!string.IsNullOrEmpty(_addressProvider?.CheckboxKey))
+            if (!string.IsNullOrEmpty(_addressProvider?.CheckboxClientKey))
             {
                 // Headers.Add appends, so a request already carrying this header ends up with two
                 // values.
-                request.Headers.Add("Checkbox-Key", _addressProvider.CheckboxKey);
+                request.Headers.Add("Checkbox-Key", _addressProvider.CheckboxClientKey);
             }
 
             return base.SendAsync(request, cancellationToken);
