@@ -10,18 +10,15 @@ namespace StrawberryShake;
 /// </summary>
 public sealed class Response<TBody> : IDisposable where TBody : class
 {
-    public Response(TBody? body, Exception? exception, IReadOnlyDictionary<string, object?>? contextData = null)
+    public Response(TBody? body, Exception? exception)
     {
         Body = body;
         Exception = exception;
-        ContextData = contextData ?? new Dictionary<string, object?>();
     }
 
     public TBody? Body { get; }
 
     public Exception? Exception { get; }
-
-    public IReadOnlyDictionary<string, object?> ContextData { get; }
 
     public void Dispose()
     {

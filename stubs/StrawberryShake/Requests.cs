@@ -55,7 +55,7 @@ public sealed class OperationDocumentAttribute : Attribute
     public Type? RequestDocument { get; set; }
 }
 
-/// <summary>A file upload; the clients of this project send none.</summary>
+/// <summary>A file upload; the clients of this project send none (the files argument is always null).</summary>
 public readonly struct Upload
 {
 }
@@ -78,7 +78,6 @@ public sealed class OperationRequest
         Name = name ?? throw new ArgumentNullException(nameof(name));
         Document = document ?? throw new ArgumentNullException(nameof(document));
         Variables = variables ?? new Dictionary<string, object?>();
-        Files = files ?? new Dictionary<string, Upload?>();
         Strategy = strategy;
     }
 
@@ -89,8 +88,6 @@ public sealed class OperationRequest
     public IDocument Document { get; }
 
     public IReadOnlyDictionary<string, object?> Variables { get; }
-
-    public IReadOnlyDictionary<string, Upload?> Files { get; }
 
     public RequestStrategy Strategy { get; }
 

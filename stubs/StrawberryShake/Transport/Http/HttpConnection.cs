@@ -79,7 +79,8 @@ public sealed class HttpConnection : IHttpConnection
         }
         finally
         {
-            // A factory client owns no pooled handler, so disposing it is safe.
+            // Disposing a factory-made client leaves its pooled handler alive; a client given through
+            // ContextData belongs to the caller and is not disposed.
             ownClient?.Dispose();
         }
     }
