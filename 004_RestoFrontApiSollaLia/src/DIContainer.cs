@@ -1,3 +1,4 @@
+using Checkbox.Fdm.Sdk;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using Resto.Front.Api.SollaLia.CashRegister.Factory;

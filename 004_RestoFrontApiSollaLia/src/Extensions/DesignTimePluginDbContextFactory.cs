@@ -7,7 +7,7 @@ namespace Resto.Front.Api.SollaLia.Extensions;
 /// <summary>
 /// Это фабрика д/миграций
 /// </summary>
-public class DesignTimePluginDbContextFactory : IDesignTimeDbContextFactory<PluginDbContext>
+internal class DesignTimePluginDbContextFactory : IDesignTimeDbContextFactory<PluginDbContext>
 {
     /// <summary>
     /// Used by the EF tools at design time; it builds the connection string through PluginContext,

@@ -1,3 +1,6 @@
+// Nullable annotations off, so the model matches the migration snapshot (nullable text columns, optional Order).
+#nullable disable
+
 using Checkbox.Fdm.Core.Enums;
 
 namespace Resto.Front.Api.SollaLia.DAL.Entities

@@ -1,5 +1,4 @@
 using System.Linq;
-using Resto.Front.Api.SollaLia.Services.Cfg.GS2Settings.Chequeprinter;
 
 namespace Resto.Front.Api.SollaLia.Services.Cfg;
 

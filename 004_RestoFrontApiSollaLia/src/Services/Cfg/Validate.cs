@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Reflection;
 using System.Text;
-using Resto.Front.Api.SollaLia.UI.Notification;
 using Resto.Front.Api.SollaLia.Extensions;
 
 namespace Resto.Front.Api.SollaLia.Services.Cfg;

@@ -42,7 +42,7 @@ namespace Resto.Front.Api.SollaLia.Services.FdmOperations
         /// Failures are logged and also shown to the cashier in a popup instead of being thrown
         /// back into the front UI.
         /// </summary>
-        private void OnButtonClick((UI.IViewManager viewManager, Data.Orders.IOrder order,
+        private void OnButtonClick((Resto.Front.Api.UI.IViewManager viewManager, Data.Orders.IOrder order,
             Data.Device.ICashRegisterInfo cashRegisterInfo) callbackArgs)
         {
             try

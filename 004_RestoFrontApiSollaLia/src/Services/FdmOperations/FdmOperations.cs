@@ -255,7 +255,7 @@ namespace Resto.Front.Api.SollaLia.Services.FdmOperations
 
             posAction.Payments = payments.ToList();
 
-            posAction.TicketMedium = TicketMedium.Paper;
+            posAction.TicketMedium = TicketMedium.PAPER;
 
             if (reference != null)
                 posAction.CheckboxReference = reference;
@@ -272,7 +272,7 @@ namespace Resto.Front.Api.SollaLia.Services.FdmOperations
             {
                 Costcenter = new Costcenter()
                 {
-                    Type = CostCenterType.Table,
+                    Type = CostCenterType.TABLE,
                     Id = tableId.ToString(),
                     Reference = string.Empty
                 }
@@ -298,7 +298,7 @@ namespace Resto.Front.Api.SollaLia.Services.FdmOperations
 
                 posAction.TransactionLines = saleLines.ToList();
 
-                posAction.TicketMedium = TicketMedium.Paper;
+                posAction.TicketMedium = TicketMedium.PAPER;
 
                 posAction.Costcenter = GetCostCenter(order.GetMainTableId());
 
@@ -446,9 +446,9 @@ namespace Resto.Front.Api.SollaLia.Services.FdmOperations
                         Name = PluginContext.Operations.GetPaymentTypes()
                             .FirstOrDefault(p => p.Kind == PaymentTypeKind.Cash)?.Name ?? "CASH",
                         Amount = sum,
-                        Type = PaymentType.Cash,
-                        InputMethod = InputMethod.Default,
-                        AmountType = MoneyInOutLineType.Net,
+                        Type = PaymentType.CASH,
+                        InputMethod = InputMethod.MANUAL,
+                        AmountType = MoneyInOutLineType.MONEY_IN_OUT,
                         CashDrawer = _posActionFactory.DefaultCashDrawer
                     }
                 };

@@ -2,12 +2,12 @@ using System;
 using System.Reflection;
 using Checkbox.Fdm.Core;
 using Checkbox.Fdm.Core.PosModels;
+using Checkbox.Fdm.Core.PosModels.Actions;
 using Microsoft.Extensions.DependencyInjection;
 using Resto.Front.Api.Data.Organization;
 using Resto.Front.Api.Data.Security;
 using Resto.Front.Api.SollaLia.CashRegister.Factory;
 using Resto.Front.Api.SollaLia.Services.Cfg;
-using Resto.Front.Api.SollaLia.UI.Notification;
 
 namespace Resto.Front.Api.SollaLia.Services.FdmOperations;
 
@@ -85,7 +85,7 @@ internal class PosActionFactory : IPosActionFactory
     private int NextOperationNumber() => _operationNumberManager.NextOperationNumber();
 
     /// <inheritdoc />
-    public T GetPrototype<T>(IUser waiter) where T : Actions.PosActionBase
+    public T GetPrototype<T>(IUser waiter) where T : PosActionBase
     {
         // The five values are passed as extra constructor arguments and matched by type; anything
         // else T needs comes from the service provider.
@@ -94,7 +94,7 @@ internal class PosActionFactory : IPosActionFactory
 
         // Only action types with a SalesActionNumber property receive a number; for the rest the
         // null-conditional skips it and no number is consumed.
-        typeof(T).GetProperty(nameof(Actions.Sales.SalesReceipt.SalesActionNumber))?
+        typeof(T).GetProperty(nameof(PosSalesAction.SalesActionNumber))?
             .SetValue(prototype, NextOperationNumber());
 
         return prototype;

@@ -168,7 +168,7 @@ namespace Resto.Front.Api.SollaLia.Services.NotificationHandlers
 
             // A table change takes priority: when both the table and the items change, only the
             // move is sent and the stored lines are left unchanged.
-            var handleUpdate = IsOrderMoved(order) ? OnMove : OnChange;
+            Action<IOrder> handleUpdate = IsOrderMoved(order) ? OnMove : OnChange;
             handleUpdate(order);
 
             PluginContext.Log.FinishMethod();

@@ -8,7 +8,6 @@ using Microsoft.Extensions.Hosting;
 using Resto.Front.Api.Data.Orders;
 using Resto.Front.Api.Data.Payments;
 using Resto.Front.Api.SollaLia.CashRegister.Factory;
-using Resto.Front.Api.SollaLia.Services.Settings;
 
 namespace Resto.Front.Api.SollaLia.Services.Rounding
 {

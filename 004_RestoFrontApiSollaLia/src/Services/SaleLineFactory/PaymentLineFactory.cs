@@ -4,6 +4,7 @@ using Checkbox.Fdm.Core.PosModels.Money;
 using Resto.Front.Api.Data.Device.Tasks;
 using Resto.Front.Api.Data.Payments;
 using Resto.Front.Api.SollaLia.Resources;
+using Language = Resto.Front.Api.SollaLia.Resources.Language;
 using Resto.Front.Api.SollaLia.Services.FdmOperations;
 using PaymentType = Checkbox.Fdm.Core.Enums.PaymentType;
 
@@ -14,7 +15,7 @@ internal class PaymentLineFactory(IPosActionFactory posActionFactory) : IPayment
     public Payment Get(ChequePayment chequePayment, bool isCash)
     {
         // The payment register id must name a fiscal payment type; an unparsable id is accepted
-        // only for cash payments and then falls back to Cash.
+        // only for cash payments and then falls back to CASH.
         if (!Enum.TryParse(chequePayment.PaymentRegisterId, out Checkbox.Fdm.Core.Enums.PaymentType paymentType))
         {
             if (!isCash)
@@ -22,7 +23,7 @@ internal class PaymentLineFactory(IPosActionFactory posActionFactory) : IPayment
                 throw new ArgumentException(string.Format(Language.PaymentTypeNotSet, chequePayment.PaymentRegisterId));
             }
 
-            paymentType = PaymentType.Cash;
+            paymentType = PaymentType.CASH;
         }
 
         return new Payment
@@ -31,18 +32,18 @@ internal class PaymentLineFactory(IPosActionFactory posActionFactory) : IPayment
             Name = chequePayment.Name,
             Type = paymentType,
             Amount = chequePayment.Sum,
-            AmountType = PaymentLineType.Income,
-            InputMethod = InputMethod.Amount,
+            AmountType = PaymentLineType.PAYMENT,
+            InputMethod = InputMethod.MANUAL,
             CashDrawer = posActionFactory.DefaultCashDrawer,
         };
     }
 
     public Payment GetTip(IPaymentItem donation)
     {
-        // Card tips map to NonCash, cash tips to Cash and every other kind to CashlessOperations.
-        var paymentType = donation.Type.Kind == PaymentTypeKind.Card ? PaymentType.NonCash
-            : donation.Type.Kind == PaymentTypeKind.Cash ? PaymentType.Cash
-            : PaymentType.CashlessOperations;
+        // Card tips map to CARD_UNKNOWN, cash tips to CASH and every other kind to OTHER.
+        var paymentType = donation.Type.Kind == PaymentTypeKind.Card ? PaymentType.CARD_UNKNOWN
+            : donation.Type.Kind == PaymentTypeKind.Cash ? PaymentType.CASH
+            : PaymentType.OTHER;
 
         return new Payment
         {
@@ -50,8 +51,8 @@ internal class PaymentLineFactory(IPosActionFactory posActionFactory) : IPayment
             Name = donation.DonationType.Name,
             Type = paymentType,
             Amount = donation.Sum,
-            AmountType = PaymentLineType.Tips,
-            InputMethod = InputMethod.Amount,
+            AmountType = PaymentLineType.TIP,
+            InputMethod = InputMethod.MANUAL,
             CashDrawer = posActionFactory.DefaultCashDrawer,
         };
     }

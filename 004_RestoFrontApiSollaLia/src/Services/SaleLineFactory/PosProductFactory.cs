@@ -3,7 +3,6 @@ using Checkbox.Fdm.Core.PosModels.Products;
 using Resto.Front.Api.Data.Assortment;
 using Resto.Front.Api.Data.Device;
 using Resto.Front.Api.Data.Device.Tasks;
-using Resto.Front.Api.Data.Kitchen;
 using Resto.Front.Api.Exceptions;
 using Resto.Front.Api.SollaLia.CashRegister.Factory;
 using Resto.Front.Api.SollaLia.DAL.Entities;
@@ -12,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Resto.Front.Api.SollaLia.Resources;
+using Language = Resto.Front.Api.SollaLia.Resources.Language;
 using Resto.Front.Api.SollaLia.Services.Cfg.MeasuringUnitSettings;
 
 namespace Resto.Front.Api.SollaLia.Services.SaleLineFactory;
@@ -112,12 +112,12 @@ internal class PosProductFactory : IPosProductFactory
 
     private static VatLabel GetVatLabel(string? taxId)
     {
-        // A tax id that is null or not a VatLabel name is logged and sent as VatLabel.None rather
+        // A tax id that is null or not a VatLabel name is logged and sent as VatLabel.X rather
         // than failing the sale.
         if (!Enum.TryParse<VatLabel>(taxId, out var taxName))
         {
             PluginLog.DebugWarn(PluginContext.Log, string.Format(Language.TaxCategoryNotFound, taxId));
-            return VatLabel.None;
+            return VatLabel.X;
         }
 
         return taxName;

@@ -8,6 +8,7 @@ using Resto.Front.Api.Data.Device.Tasks;
 using Resto.Front.Api.Data.Orders;
 using Resto.Front.Api.Data.Payments;
 using Resto.Front.Api.SollaLia.Resources;
+using Language = Resto.Front.Api.SollaLia.Resources.Language;
 using PosProduct = Checkbox.Fdm.Core.PosModels.Products.PosProduct;
 
 namespace Resto.Front.Api.SollaLia.Services.SaleLineFactory
@@ -56,7 +57,7 @@ namespace Resto.Front.Api.SollaLia.Services.SaleLineFactory
             var posProduct = _posProductFactory.Get(chequeSale);
 
             // A missing cheque amount becomes quantity 0 rather than failing.
-            return (TransactionLineType.Regular, chequeSale.Amount ?? 0m, posProduct);
+            return (TransactionLineType.SINGLE_PRODUCT, chequeSale.Amount ?? 0m, posProduct);
         }
 
         private IEnumerable<T> GetLinesFromOrderItem<T>(IOrderRootItem item, Func<TransactionLineType, decimal, PosProduct, T> factory) where T : TransactionLineBase
@@ -84,7 +85,7 @@ namespace Resto.Front.Api.SollaLia.Services.SaleLineFactory
             var itemPrice  = item.Amount > 0 ? item.ResultSum / item.Amount : item.Price;
             var posProduct = _posProductFactory.Get(item.Product, itemPrice);
 
-            var result = new List<T> { factory(TransactionLineType.Regular, item.Amount, posProduct) };
+            var result = new List<T> { factory(TransactionLineType.SINGLE_PRODUCT, item.Amount, posProduct) };
             result.AddRange(FromModifier(item.AssignedModifiers, factory));
             return result;
         }
@@ -115,9 +116,9 @@ namespace Resto.Front.Api.SollaLia.Services.SaleLineFactory
             var itemPrice  = compoundAmount > 0 ? component.ResultSum / compoundAmount : component.Price;
             var posProduct = _posProductFactory.Get(component.Product, itemPrice);
 
-            // Set components are marked DiscountExclude, unlike product, modifier and service
-            // lines, which are Regular.
-            var result = new List<T> { factory(TransactionLineType.DiscountExclude, compoundAmount, posProduct) };
+            // Set components are marked COMPOSITE_PRODUCT, unlike product, modifier and service
+            // lines, which are SINGLE_PRODUCT.
+            var result = new List<T> { factory(TransactionLineType.COMPOSITE_PRODUCT, compoundAmount, posProduct) };
             result.AddRange(FromModifier(component.Modifiers, factory));
             return result;
         }
@@ -127,7 +128,7 @@ namespace Resto.Front.Api.SollaLia.Services.SaleLineFactory
             // A service is always sent as one unit whose price is its whole ResultSum.
             var posProduct = _posProductFactory.Get(item.Service, item.ResultSum);
 
-            return new[] { factory(TransactionLineType.Regular, 1m, posProduct) };
+            return new[] { factory(TransactionLineType.SINGLE_PRODUCT, 1m, posProduct) };
         }
 
         private IEnumerable<T> FromModifier<T>(
@@ -146,7 +147,7 @@ namespace Resto.Front.Api.SollaLia.Services.SaleLineFactory
             var itemPrice  = item.Amount > 0 ? item.ResultSum / item.Amount : item.Price;
             var posProduct = _posProductFactory.Get(item.Product, itemPrice);
 
-            return factory(TransactionLineType.Regular, item.Amount, posProduct);
+            return factory(TransactionLineType.SINGLE_PRODUCT, item.Amount, posProduct);
         }
     }
 }

@@ -45,9 +45,9 @@ namespace Resto.Front.Api.SollaLia.Services.WaiterService
 
         public Task StopAsync(CancellationToken cancellationToken) => Task.CompletedTask;
 
-        public void StartShift(IUser waiter) => SignShift(waiter, WorkType.OpenShift);
+        public void StartShift(IUser waiter) => SignShift(waiter, WorkType.WORK_IN);
 
-        public void EndShift(IUser waiter) => SignShift(waiter, WorkType.CloseShift);
+        public void EndShift(IUser waiter) => SignShift(waiter, WorkType.WORK_OUT);
 
         private void SignShift(IUser waiter, WorkType workType)
         {

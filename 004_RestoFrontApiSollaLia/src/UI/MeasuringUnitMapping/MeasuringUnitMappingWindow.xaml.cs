@@ -18,11 +18,11 @@ public partial class MeasuringUnitMappingWindow : Window
     public IReadOnlyList<QuantityType?> QuantityTypes { get; } =
     [
         null,
-        QuantityType.Piece,
-        QuantityType.Kilogram,
-        QuantityType.Litre,
-        QuantityType.Meter,
-        QuantityType.Hour
+        QuantityType.PIECE,
+        QuantityType.KILOGRAM,
+        QuantityType.LITRE,
+        QuantityType.METER,
+        QuantityType.HOUR
     ];
 
     private readonly IMeasuringUnitRepository _repository;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Data;
 using Checkbox.Fdm.Core.Enums;
 using Resto.Front.Api.SollaLia.Resources;
+using Language = Resto.Front.Api.SollaLia.Resources.Language;
 
 namespace Resto.Front.Api.SollaLia.UI.MeasuringUnitMapping;
 
@@ -14,11 +15,11 @@ internal class QuantityTypeDisplayConverter : IValueConverter
 {
     private static readonly Dictionary<QuantityType, string> _names = new()
     {
-        { QuantityType.Piece,    Language.QuantityTypePiece    },
-        { QuantityType.Kilogram, Language.QuantityTypeKilogram },
-        { QuantityType.Litre,    Language.QuantityTypeLitre    },
-        { QuantityType.Meter,    Language.QuantityTypeMeter    },
-        { QuantityType.Hour,     Language.QuantityTypeHour     },
+        { QuantityType.PIECE,    Language.QuantityTypePiece    },
+        { QuantityType.KILOGRAM, Language.QuantityTypeKilogram },
+        { QuantityType.LITRE,    Language.QuantityTypeLitre    },
+        { QuantityType.METER,    Language.QuantityTypeMeter    },
+        { QuantityType.HOUR,     Language.QuantityTypeHour     },
     };
 
     public object Convert(object? value, Type targetType, object? parameter, System.Globalization.CultureInfo culture)

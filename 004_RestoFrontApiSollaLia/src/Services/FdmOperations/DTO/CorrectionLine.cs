@@ -11,7 +11,7 @@ internal class CorrectionLine : TransactionLineBase
 {
     /// <inheritdoc />
     public CorrectionLine(TransactionLineType lineType, decimal quantity, PosProduct product)
-        : base(lineType, quantity, product, NegQuantityReason.Update)
+        : base(lineType, quantity, product, NegQuantityReason.CORRECTION)
     {
     }
 }

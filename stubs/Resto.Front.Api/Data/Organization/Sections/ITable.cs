@@ -1,0 +1,9 @@
+// Stand-in of the point-of-sale host's plug-in API (Resto.Front.Api) for this project:
+// only what the plug-in Resto.Front.Api.SollaLia uses, written from its calls.
+
+namespace Resto.Front.Api.Data.Organization.Sections;
+
+public interface ITable
+{
+    Guid Id { get; }
+}
