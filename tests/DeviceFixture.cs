@@ -20,4 +20,4 @@ public sealed class DeviceFixture : IDisposable
 }
 
 [CollectionDefinition("Device")]
-public class DeviceCollection : ICollectionFixture<DeviceFixture>;
+public class DeviceCollection : ICollectionFixture<DeviceFixture>, ICollectionFixture<PluginFixture>;

@@ -26,7 +26,7 @@ if (words.Count < 2)
     return 2;
 }
 
-var output = new JsonSerializerOptions { WriteIndented = true, IncludeFields = true };
+var output = new JsonSerializerOptions { WriteIndented = true, IncludeFields = true, Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 if (words[0] == "scan")
 {
     var found = await new CheckboxScannerService(words[1]).ScanAsync();
