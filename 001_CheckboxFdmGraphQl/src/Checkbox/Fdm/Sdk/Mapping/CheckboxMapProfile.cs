@@ -42,6 +42,15 @@ public  class CheckboxMapProfile : Profile
         CreateMap<Status_Status_Errors_MessageItem, MessageItem>();
         CreateMap<Status_Status_Warnings_MessageItem, MessageItem>();
         CreateMap<Status_Status_Informations_MessageItem, MessageItem>();
+        CreateMap<Status_Status_Errors_Locations_LocationItem, LocationItem>();
+        CreateMap<Status_Status_Errors_Extensions_ExtensionItem, ExtensionItem>();
+        CreateMap<Status_Status_Errors_Extensions_Data_DataItem, DataItem>();
+        CreateMap<Status_Status_Warnings_Locations_LocationItem, LocationItem>();
+        CreateMap<Status_Status_Warnings_Extensions_ExtensionItem, ExtensionItem>();
+        CreateMap<Status_Status_Warnings_Extensions_Data_DataItem, DataItem>();
+        CreateMap<Status_Status_Informations_Locations_LocationItem, LocationItem>();
+        CreateMap<Status_Status_Informations_Extensions_ExtensionItem, ExtensionItem>();
+        CreateMap<Status_Status_Informations_Extensions_Data_DataItem, DataItem>();
 
         #endregion
 
