@@ -94,6 +94,10 @@ namespace Resto.Front.Api.SollaLia
         {
             if (!disposedValue)
             {
+                // Stopping the host undoes the registrations and subscriptions of its services.
+                ServiceHost.StopAsync().GetAwaiter().GetResult();
+                ServiceHost.Dispose();
+                _instance = null;
                 disposedValue = true;
             }
         }

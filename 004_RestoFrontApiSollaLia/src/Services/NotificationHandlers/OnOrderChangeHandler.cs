@@ -230,6 +230,10 @@ namespace Resto.Front.Api.SollaLia.Services.NotificationHandlers
         /// </summary>
         private List<SaleLine> GetDiferrence(IEnumerable<SaleLine> source, IEnumerable<SaleLine> compareList)
         {
+            // Lines of one product are compared by their summed quantity; Except keeps distinct
+            // lines only, so a second line equal to one already sent would be lost.
+            source = SumByProduct(source);
+            compareList = SumByProduct(compareList);
             var changedQuantityLines = new List<SaleLine>();
             var comparer = new SaleLineComparer();
             foreach (var line in source.Except(compareList, comparer))
@@ -247,6 +251,11 @@ namespace Resto.Front.Api.SollaLia.Services.NotificationHandlers
             var uniqLines = source.Except(compareList, productComparer).ToList();
             return [.. changedQuantityLines, .. uniqLines];
         }
+
+        private static List<SaleLine> SumByProduct(IEnumerable<SaleLine> lines) =>
+            lines.GroupBy(l => l.Product.Id)
+                .Select(g => new SaleLine(g.First().LineType, g.Sum(l => l.Quantity), g.First().Product))
+                .ToList();
 
         void OnMove(IOrder order)
         {
@@ -302,8 +311,9 @@ namespace Resto.Front.Api.SollaLia.Services.NotificationHandlers
         public bool Equals(SaleLine? x, SaleLine? y) => x.Product.Id == y.Product.Id && x.Quantity == y.Quantity;
 
         /// <summary>
-        /// The hash joins the product id and quantity text so that equal lines give equal hashes.
+        /// The hash joins the product id and the quantity's value (not its text: a stored 2.0 and a
+        /// fresh 2 are equal), so that equal lines give equal hashes.
         /// </summary>
-        public int GetHashCode([DisallowNull] SaleLine obj) => (obj.Product.Id + obj.Quantity.ToString()).GetHashCode();
+        public int GetHashCode([DisallowNull] SaleLine obj) => HashCode.Combine(obj.Product.Id, obj.Quantity);
     }
 }

@@ -29,7 +29,7 @@ internal class MeasuringUnitRepository : IMeasuringUnitRepository
         using var context = _dbContextFactory.CreateDbContext();
         // Returns null when no mapping exists for the code. If codes repeat, the match returned is
         // not defined.
-        return context.MeasuringUnits.Where(u => u.PosCode == posCode).Select(u => u.CheckboxCode).FirstOrDefault();
+        return context.MeasuringUnits.Where(u => u.PosCode == posCode).Select(u => (QuantityType?)u.CheckboxCode).FirstOrDefault();
     }
 
     public void SaveAll(IEnumerable<MeasuringUnit> units)
