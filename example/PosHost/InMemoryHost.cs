@@ -17,6 +17,10 @@ using Resto.Front.Api.Data.Security;
 using Resto.Front.Api.Devices;
 using Resto.Front.Api.Exceptions;
 using Resto.Front.Api.SollaLia;
+using Resto.Front.Api.SollaLia.DAL.Entities;
+using Resto.Front.Api.SollaLia.Services.Cfg.MeasuringUnitSettings;
+using Checkbox.Fdm.Core.Enums;
+using Microsoft.Extensions.DependencyInjection;
 using Resto.Front.Api.UI;
 
 namespace PosHost;
@@ -599,6 +603,14 @@ public sealed class InMemoryHost : IOperationService, INotificationService, ILog
             button.Item.Callback((viewManager, new HostReceiptPrinter()));
         return viewManager.ErrorPopups;
     }
+
+    /// <summary>
+    /// Does what the measuring-unit window's Save does (WPF does not run here): saves the host unit
+    /// codes' fiscal quantity types through the plug-in's repository.
+    /// </summary>
+    public void SaveMeasuringUnitMapping(IReadOnlyDictionary<string, QuantityType> mapping) =>
+        DIContainer.Instance.ServiceHost.Services.GetRequiredService<IMeasuringUnitRepository>()
+            .SaveAll(mapping.Select(m => new MeasuringUnit { PosCode = m.Key, CheckboxCode = m.Value }));
 
     /// <summary>
     /// Asks the rounding handler(s) what to add to the order's total when paid with payments.

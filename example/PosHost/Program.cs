@@ -134,6 +134,10 @@ while ((line = Console.ReadLine()) != null)
             case "menu":
                 PrintPopups("plug-ins menu", host.PressPluginsMenuButton());
                 break;
+            case "units":
+                host.SaveMeasuringUnitMapping(options.ToDictionary(o => o.Key, o => Enum.Parse<Checkbox.Fdm.Core.Enums.QuantityType>(o.Value, true)));
+                Say("units: mapping saved");
+                break;
             case "xreport":
                 PrintResult("X report", host.XReport());
                 break;
@@ -208,6 +212,7 @@ void Help() => Say("""
       copy <order>                          the closed-order screen's cheque-copy button
       round <order> [cash=S] [card=S]       ask the rounding of the order paid so
       menu                                  the plug-ins menu's button (measuring units mapping)
+      units pcs=PIECE kg=KILOGRAM l=LITRE   save the mapping as the window's Save does (no WPF here)
       session | xreport | zreport           open the cash session, X report, Z report
       culture <name> [<ui name>] | culture none
                                             the host's culture changes ('none': both null)
