@@ -47,7 +47,7 @@ public class PluginTests
             _host.CreateDevice(DeviceFixture.Key, DeviceFixture.Id, PosId, false);
         }
         // The units mapped as the mapping window's Save does (the window itself needs WPF).
-        Repository.SaveAll([Map("pcs", QuantityType.PIECE), Map("kg", QuantityType.KILOGRAM), Map("l", QuantityType.LITRE)]);
+        _host.SaveMeasuringUnitMapping(new Dictionary<string, QuantityType> { ["pcs"] = QuantityType.PIECE, ["kg"] = QuantityType.KILOGRAM, ["l"] = QuantityType.LITRE });
         _host.Login(_host.User(2));
     }
 
