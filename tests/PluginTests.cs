@@ -182,21 +182,18 @@ public class PluginTests
     public void J03_Prepayment_ThenSaleAfterPrepayment()
     {
         var order = Order((2, 1));
-        var register = _host.CashRegister!;
-        var cashier = _host.User(2);
 
-        var prepay = _host.MakeChequeTask(order, _host.MakePayments(3.20m, 0), false, cashier);
-        prepay.Sales.ForEach(s => s.TransferType = ChequeTransferType.Prepayment);
-        var signed = Do(v => register.DoCheque(prepay, v, new HostOperationDataContext(), _host)).Events;
+        var signed = Do(v => _host.Prepay(order, _host.MakePayments(3.20m, 0), viewManager: v)).Events;
         Assert.Equal("SALE", Operation(Assert.Single(signed)));
         var prepaymentRef = References.GetPrepayment(order.Id)!;
         Assert.Equal((int)signed[0]["totalCounter"]!, prepaymentRef.TotalCounter);
         Assert.Null(References.Get(order.Id));
 
-        var final = _host.MakeChequeTask(order, _host.MakePayments(3.20m, 0), false, cashier);
-        final.PrepaymentIds = [Guid.NewGuid()];
-        signed = Do(v => register.DoCheque(final, v, new HostOperationDataContext(), _host)).Events;
+        // The host's final cheque carries the order's prepayment ids: signed as a sale after it.
+        var logged = _host.LogEntries.Count;
+        signed = Do(v => _host.Sale(order, [], viewManager: v)).Events;
         Assert.Equal("SALE", Operation(Assert.Single(signed)));
+        Assert.Contains(_host.LogEntries.Skip(logged), e => e.Message.Contains("Function :: SaleAfterPrepay "));
         Assert.Equal((int)signed[0]["totalCounter"]!, References.Get(order.Id)!.TotalCounter);
     }
 
@@ -220,9 +217,8 @@ public class PluginTests
     public void J05_PreBill_Signed()
     {
         var order = Order((3, 2));
-        var task = _host.MakeChequeTask(order, [], false, _host.User(2));
 
-        var signed = Do(v => _host.CashRegister!.DoBillCheque(new BillTask { CashierId = task.CashierId, Sales = task.Sales }, v)).Events;
+        var signed = Do(v => _host.PreBill(order, viewManager: v)).Events;
 
         var preBill = Assert.Single(signed);
         Assert.Equal(("PRE_BILL", "P"), (Operation(preBill), (string)preBill["eventLabel"]!));

@@ -73,6 +73,7 @@ public sealed class InMemoryHost : IOperationService, INotificationService, ILog
     private readonly Dictionary<Guid, HostOrder> _orders = [];
     private readonly Dictionary<Guid, HostCashRegisterInfo> _cashRegisters = [];
     private readonly Dictionary<Guid, HostCafeSession> _cafeSessions = [];
+    private readonly Dictionary<Guid, List<Guid>> _prepaymentIds = [];
     private int _orderEventsPublished;
     private int _lastCafeSessionNumber;
     private int _lastOrderNumber;
@@ -484,21 +485,24 @@ public sealed class InMemoryHost : IOperationService, INotificationService, ILog
     }
 
     /// <summary>
-    /// The cheque the host sends for the order: its lines as sales, its payments split into cash and
-    /// card by the payment type's kind, mapped to the fiscal payment type ids.
+    /// The cheque the host sends for the order: its lines as sales of transferType, the order's
+    /// prepayments so far, its payments split into cash and card by the payment type's kind, mapped
+    /// to the fiscal payment type ids.
     /// </summary>
-    public ChequeTask MakeChequeTask(HostOrder order, IReadOnlyList<IPaymentItem> payments, bool isRefund, HostUser cashier) => new()
+    public ChequeTask MakeChequeTask(HostOrder order, IReadOnlyList<IPaymentItem> payments, bool isRefund, HostUser cashier,
+        ChequeTransferType transferType = ChequeTransferType.Sale) => new()
     {
         OrderId = order.Id,
         CashierId = cashier.Id,
         IsRefund = isRefund,
+        PrepaymentIds = PrepaymentIds(order),
         Sales = order.Items.OfType<IOrderProductItem>().Select(item => new ChequeSale
         {
             ProductId = item.Product.Id,
             Amount = item.Amount,
             Price = item.Price,
             Sum = item.ResultSum,
-            TransferType = ChequeTransferType.Sale
+            TransferType = transferType
         }).ToList(),
         CashPayments = payments.Where(p => p.Type.Kind == PaymentTypeKind.Cash).Select(ToChequePayment).ToList(),
         CardPayments = payments.Where(p => p.Type.Kind != PaymentTypeKind.Cash).Select(ToChequePayment).ToList(),
@@ -526,8 +530,33 @@ public sealed class InMemoryHost : IOperationService, INotificationService, ILog
     public CashRegisterResult Refund(HostOrder order, IReadOnlyList<IPaymentItem> payments, HostUser? cashier = null,
         HostViewManager? viewManager = null) => Cheque(order, payments, true, cashier, viewManager);
 
+    /// <summary>
+    /// A prepayment cheque of the order (its lines as Prepayment sales): on success the host
+    /// remembers a prepayment id for the order, which its later cheques carry; the order stays open.
+    /// </summary>
+    public CashRegisterResult Prepay(HostOrder order, IReadOnlyList<IPaymentItem> payments, HostUser? cashier = null,
+        HostViewManager? viewManager = null) => Cheque(order, payments, false, cashier, viewManager, ChequeTransferType.Prepayment);
+
+    /// <summary>
+    /// The prepayment ids the host remembers for the order; null when it had no prepayment.
+    /// </summary>
+    public List<Guid>? PrepaymentIds(HostOrder order)
+    {
+        lock (_lock) return _prepaymentIds.TryGetValue(order.Id, out var ids) ? ids.ToList() : null;
+    }
+
+    /// <summary>
+    /// The bill (pre-cheque) of the order: a BillTask of its lines and the cashier, sent to
+    /// DoBillCheque although the plug-in's driver parameters say IsBillTaskSupported = false.
+    /// </summary>
+    public CashRegisterResult PreBill(HostOrder order, HostUser? cashier = null, HostViewManager? viewManager = null)
+    {
+        var task = MakeChequeTask(Order(order.Id), [], false, cashier ?? CurrentCashier);
+        return RequireRegister().DoBillCheque(new BillTask { CashierId = task.CashierId, Sales = task.Sales }, viewManager ?? new HostViewManager());
+    }
+
     private CashRegisterResult Cheque(HostOrder order, IReadOnlyList<IPaymentItem> payments, bool isRefund,
-        HostUser? cashier, HostViewManager? viewManager)
+        HostUser? cashier, HostViewManager? viewManager, ChequeTransferType transferType = ChequeTransferType.Sale)
     {
         var register = RequireRegister();
         var current = Order(order.Id);
@@ -537,9 +566,13 @@ public sealed class InMemoryHost : IOperationService, INotificationService, ILog
             current = current with { Payments = payments };
             lock (_lock) _orders[current.Id] = current;
         }
-        var task = MakeChequeTask(current, payments, isRefund, cashier ?? CurrentCashier);
+        var task = MakeChequeTask(current, payments, isRefund, cashier ?? CurrentCashier, transferType);
         var result = register.DoCheque(task, viewManager ?? new HostViewManager(), new HostOperationDataContext(), this);
-        if (!isRefund) SetStatus(current, OrderStatus.Closed);
+        if (transferType == ChequeTransferType.Prepayment)
+        {
+            lock (_lock) _prepaymentIds[current.Id] = [.. PrepaymentIds(current) ?? [], Guid.NewGuid()];
+        }
+        else if (!isRefund) SetStatus(current, OrderStatus.Closed);
         return result;
     }
 

@@ -97,18 +97,22 @@ while ((line = Console.ReadLine()) != null)
             {
                 var order = host.Order(Int(w, 2));
                 var payments = Payments(options);
-                var cashier = options.TryGetValue("cashier", out var c) ? host.User(int.Parse(c, inv)) : null;
+                var cashier = Cashier(options);
                 var result = w[1] switch
                 {
                     "sale" => host.Sale(order, payments, cashier),
                     "refund" => host.Refund(order, payments, cashier),
-                    _ => throw new ArgumentException("cheque sale|refund <order>")
+                    "prepay" => host.Prepay(order, payments, cashier),
+                    _ => throw new ArgumentException("cheque sale|refund|prepay <order>")
                 };
                 PrintResult($"cheque {w[1]}", result);
                 PrintOrder(host.Order(order.Id));
                 host.WaitForOrderEvents(orderWait);
                 break;
             }
+            case "prebill":
+                PrintResult("prebill", host.PreBill(host.Order(Int(w, 1)), Cashier(options)));
+                break;
             case "payin":
                 PrintResult("pay in", host.PayIn(Dec(w, 1)));
                 break;
@@ -207,6 +211,10 @@ void Help() => Say("""
       cheque sale <order> [cash=S] [card=S] [cashier=<user>]
                                             pay the order (all cash when no sums) and sign the cheque
       cheque refund <order> [cash=S] [card=S]
+      cheque prepay <order> [cash=S] [card=S] [cashier=<user>]
+                                            a prepayment of the order (it stays open); the order's
+                                            later sale and refund cheques carry its prepayment ids
+      prebill <order> [cashier=<user>]      the order's bill (pre-cheque), sent to DoBillCheque
       payin <sum> | payout <sum>            cash in / out
       drawer                                open the drawer
       copy <order>                          the closed-order screen's cheque-copy button
@@ -368,6 +376,9 @@ void PrintPopups(string what, IReadOnlyList<string> popups)
     if (popups.Count == 0) Say($"{what}: done, no error popup");
     foreach (var popup in popups) Say($"{what}: error popup: {popup}");
 }
+
+HostUser? Cashier(Dictionary<string, string> options) =>
+    options.TryGetValue("cashier", out var c) ? host.User(int.Parse(c, inv)) : null;
 
 IReadOnlyList<IPaymentItem> Payments(Dictionary<string, string> options) =>
     host.MakePayments(options.TryGetValue("cash", out var cash) ? decimal.Parse(cash, inv) : 0m,
