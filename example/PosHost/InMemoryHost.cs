@@ -540,7 +540,7 @@ public sealed class InMemoryHost : IOperationService, INotificationService, ILog
     /// <summary>
     /// The prepayment ids the host remembers for the order; null when it had no prepayment.
     /// </summary>
-    public List<Guid>? PrepaymentIds(HostOrder order)
+    private List<Guid>? PrepaymentIds(HostOrder order)
     {
         lock (_lock) return _prepaymentIds.TryGetValue(order.Id, out var ids) ? ids.ToList() : null;
     }
