@@ -918,8 +918,8 @@ namespace Checkbox.Fdm.GraphQl
             // Equality compares the values only, not the set flags, and compares the Amount
             // entries in order.
             return
-                Id.Equals(other.Id) &&
-                Name.Equals(other.Name) &&
+                string.Equals(Id, other.Id) &&
+                string.Equals(Name, other.Name) &&
                 Type.Equals(other.Type) &&
                 global::StrawberryShake.Internal.ComparisonHelper.SequenceEqual(Amount, other.Amount);
         }
@@ -929,8 +929,8 @@ namespace Checkbox.Fdm.GraphQl
             var hash = 5;
             unchecked
             {
-                hash ^= 397 * Id.GetHashCode();
-                hash ^= 397 * Name.GetHashCode();
+                hash ^= 397 * (Id?.GetHashCode() ?? 0);
+                hash ^= 397 * (Name?.GetHashCode() ?? 0);
                 hash ^= 397 * Type.GetHashCode();
                 // The Amount entries are hashed with XOR, so their order has no effect on the
                 // hash. Two identical VAT entries cancel each other out.
