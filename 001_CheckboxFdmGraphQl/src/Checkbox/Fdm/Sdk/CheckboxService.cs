@@ -54,6 +54,10 @@ public class CheckboxService : ICheckboxService
     /// </summary>
     private readonly TimeSpan _statusRetryInterval = TimeSpan.FromMinutes(15);
     private readonly CancellationTokenSource _cts = new();
+    /// <summary>
+    /// Serialises preparing the shared address provider and sending the request that relies on it.
+    /// </summary>
+    private readonly SemaphoreSlim _requestLock = new(1, 1);
 
     public CheckboxService(
         ILogger<CheckboxService> logger,
@@ -196,22 +200,30 @@ public class CheckboxService : ICheckboxService
     {
         try
         {
-            PreparePhysicalCheckbox(physicalCheckbox);
-            var queryResult = await this._gqlClient.Status.ExecuteAsync(Gql.Language.Nl, cancellationToken);
-            if (queryResult.IsSuccessResult())
+            await this._requestLock.WaitAsync(cancellationToken);
+            try
             {
-                var x24Data = this._mapper.Map<FdmStatus>(queryResult.Data?.Status);
-                // A device that answers but is not Initialized counts as Unavailable, the same as
-                // one that does not answer.
-                physicalCheckbox.Status = x24Data.Initialized ? CheckboxStatus.Available : CheckboxStatus.Unavailable;
-            }
-            else
-            {
-                // A GraphQL response carrying errors also counts as Unavailable.
-                physicalCheckbox.Status = CheckboxStatus.Unavailable;
-            }
+                PreparePhysicalCheckbox(physicalCheckbox);
+                var queryResult = await this._gqlClient.Status.ExecuteAsync(Gql.Language.Nl, cancellationToken);
+                if (queryResult.IsSuccessResult())
+                {
+                    var x24Data = this._mapper.Map<FdmStatus>(queryResult.Data?.Status);
+                    // A device that answers but is not Initialized counts as Unavailable, the same as
+                    // one that does not answer.
+                    physicalCheckbox.Status = x24Data.Initialized ? CheckboxStatus.Available : CheckboxStatus.Unavailable;
+                }
+                else
+                {
+                    // A GraphQL response carrying errors also counts as Unavailable.
+                    physicalCheckbox.Status = CheckboxStatus.Unavailable;
+                }
 
-            physicalCheckbox.LastStatusCheck = DateTimeOffset.UtcNow;
+                physicalCheckbox.LastStatusCheck = DateTimeOffset.UtcNow;
+            }
+            finally
+            {
+                this._requestLock.Release();
+            }
         }
         catch (Exception)
         {
@@ -373,7 +385,13 @@ public class CheckboxService : ICheckboxService
         {
             while (!this._cts.IsCancellationRequested)
             {
-                foreach (var checkbox in this._physicalCheckboxes)
+                List<PhysicalCheckbox> checkboxes;
+                lock (this._lock)
+                {
+                    checkboxes = this._physicalCheckboxes.ToList();
+                }
+
+                foreach (var checkbox in checkboxes)
                 {
                     await this.UpdatePhysicalCheckboxStatusAsync(checkbox, this._cts.Token);
                 }
@@ -398,8 +416,8 @@ public class CheckboxService : ICheckboxService
     /// <summary>
     /// Runs a sign call on the device chosen by the current operation mode. If that call throws an
     /// exception accepted by ShouldRetryWithFallback, it runs the same call once more on the
-    /// fallback device. It returns default(T) only when the primary call failed in a retryable way
-    /// and no fallback device could be chosen.
+    /// fallback device. When no fallback device can be chosen, the exception from the primary call
+    /// is rethrown.
     /// </summary>
     private async Task<T?> ExecuteWithFallbackAsync<T>(Func<Task<T>> signAction, CancellationToken cancellationToken)
     {
@@ -411,8 +429,16 @@ public class CheckboxService : ICheckboxService
 
         try
         {
-            this.PreparePhysicalCheckbox(primaryCheckbox);
-            return await signAction();
+            await this._requestLock.WaitAsync(cancellationToken);
+            try
+            {
+                this.PreparePhysicalCheckbox(primaryCheckbox);
+                return await signAction();
+            }
+            finally
+            {
+                this._requestLock.Release();
+            }
         }
         catch (Exception ex) when (this.ShouldRetryWithFallback(ex, cancellationToken))
         {
@@ -430,14 +456,22 @@ public class CheckboxService : ICheckboxService
             {
                 // The fallback is prepared before the retry, so the same signAction lambda now
                 // reaches the fallback device.
-                this.PreparePhysicalCheckbox(fallbackCheckbox);
-                // There is no third attempt. An exception from the fallback call propagates to the
-                // caller.
-                return await signAction();
+                await this._requestLock.WaitAsync(cancellationToken);
+                try
+                {
+                    this.PreparePhysicalCheckbox(fallbackCheckbox);
+                    // There is no third attempt. An exception from the fallback call propagates to the
+                    // caller.
+                    return await signAction();
+                }
+                finally
+                {
+                    this._requestLock.Release();
+                }
             }
-        }
 
-        return default;
+            throw;
+        }
     }
 
     /// <summary>
@@ -456,7 +490,7 @@ public class CheckboxService : ICheckboxService
         try
         {
             var insertedCopy = this._mapper.Map<Gql.CopyInput>(input);
-            // Copy and work-in signing go through ExecuteWithFallbackAsync and so select and
+            // Copy, work-in and sale signing go through ExecuteWithFallbackAsync and so select and
             // prepare a device. The other sign methods call the client directly and reach the
             // device that was prepared last.
             var response = await this.ExecuteWithFallbackAsync(()
@@ -601,8 +635,9 @@ public class CheckboxService : ICheckboxService
         try
         {
             var saleInput = this._mapper.Map<Gql.SaleInput>(input);
-            var response =
-                await this._gqlClient.SignSale.ExecuteAsync(saleInput, training, cancellationToken);
+            var response = await this.ExecuteWithFallbackAsync(()
+                    => this._gqlClient.SignSale.ExecuteAsync(saleInput, training, cancellationToken),
+                cancellationToken);
             SignResult? result = null;
             List<MessageItem>? errors = null;
             if (response.IsSuccessResult())
