@@ -47,12 +47,12 @@ namespace Checkbox.Fdm.GraphQl
                 return false;
             }
 
-            if (!FdmId.Equals(other.FdmId))
+            if (!string.Equals(FdmId, other.FdmId))
             {
                 return false;
             }
 
-            if (!FdmDateTime.Equals(other.FdmDateTime))
+            if (!string.Equals(FdmDateTime, other.FdmDateTime))
             {
                 return false;
             }
@@ -80,8 +80,8 @@ namespace Checkbox.Fdm.GraphQl
             unchecked
             {
                 int hash = 5;
-                hash ^= 397 * FdmId.GetHashCode();
-                hash ^= 397 * FdmDateTime.GetHashCode();
+                hash ^= 397 * (FdmId?.GetHashCode() ?? 0);
+                hash ^= 397 * (FdmDateTime?.GetHashCode() ?? 0);
                 hash ^= 397 * EventLabel.GetHashCode();
                 hash ^= 397 * EventCounter.GetHashCode();
                 hash ^= 397 * TotalCounter.GetHashCode();
