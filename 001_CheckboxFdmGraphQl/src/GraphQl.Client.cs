@@ -363,10 +363,10 @@ namespace Checkbox.Fdm.GraphQl
                 return false;
             }
 
-            // `Id` and `Name` are compared through instance `Equals`, unlike the nullable fields
-            // below, which are first checked for null on both sides.
-            if (this.Id.Equals(other.Id) &&
-                this.Name.Equals(other.Name) && this.Type.Equals(other.Type))
+            // `Id` and `Name` are compared through `object.Equals`, which treats null on both
+            // sides as equal. The nullable fields below are first checked for null on both sides.
+            if (object.Equals(this.Id, other.Id) &&
+                object.Equals(this.Name, other.Name) && this.Type.Equals(other.Type))
             {
                 if ((this.Provider is null && other.Provider is null) ||
                     (this.Provider is not null && this.Provider.Equals(other.Provider)))
@@ -408,9 +408,9 @@ namespace Checkbox.Fdm.GraphQl
             {
                 int hash = 5;
 
-                hash ^= 397 * Id!.GetHashCode();
+                hash ^= 397 * (Id?.GetHashCode() ?? 0);
 
-                hash ^= 397 * Name!.GetHashCode();
+                hash ^= 397 * (Name?.GetHashCode() ?? 0);
 
                 hash ^= 397 *
                     global::System.Collections.Generic.EqualityComparer<global::Checkbox.Fdm.GraphQl.PaymentType>
@@ -1307,22 +1307,22 @@ namespace Checkbox.Fdm.GraphQl
             if ((this.CostCenter is null && other.CostCenter is null) ||
                 (this.CostCenter is not null && this.CostCenter.Equals(other.CostCenter)))
             {
-                // These fields are compared through instance `Equals` and `object.Equals`, with no
-                // null checks on the left operand.
-                if (this.Transaction.Equals(other.Transaction) &&
+                // Reference fields are compared through `object.Equals`, which treats null on both
+                // sides as equal. Value-type fields use instance `Equals`.
+                if (object.Equals(this.Transaction, other.Transaction) &&
                     this.Language.Equals(other.Language) &&
-                    this.VatNo.Equals(other.VatNo) &&
-                    this.EstNo.Equals(other.EstNo) &&
-                    this.PosId.Equals(other.PosId) &&
+                    object.Equals(this.VatNo, other.VatNo) &&
+                    object.Equals(this.EstNo, other.EstNo) &&
+                    object.Equals(this.PosId, other.PosId) &&
                     object.Equals(this.PosFiscalTicketNo, other.PosFiscalTicketNo) &&
-                    this.PosDateTime.Equals(other.PosDateTime) &&
-                    this.PosSwVersion.Equals(other.PosSwVersion) &&
-                    this.TerminalId.Equals(other.TerminalId) &&
-                    this.DeviceId.Equals(other.DeviceId) &&
-                    this.BookingPeriodId.Equals(other.BookingPeriodId) &&
-                    this.BookingDate.Equals(other.BookingDate) &&
+                    object.Equals(this.PosDateTime, other.PosDateTime) &&
+                    object.Equals(this.PosSwVersion, other.PosSwVersion) &&
+                    object.Equals(this.TerminalId, other.TerminalId) &&
+                    object.Equals(this.DeviceId, other.DeviceId) &&
+                    object.Equals(this.BookingPeriodId, other.BookingPeriodId) &&
+                    object.Equals(this.BookingDate, other.BookingDate) &&
                     this.TicketMedium.Equals(other.TicketMedium) &&
-                    this.EmployeeId.Equals(other.EmployeeId))
+                    object.Equals(this.EmployeeId, other.EmployeeId))
                 {
                     return true;
                 }
@@ -1350,40 +1350,40 @@ namespace Checkbox.Fdm.GraphQl
                         .Default.GetHashCode(CostCenter!);
                 }
 
-                hash ^= 397 * Transaction.GetHashCode();
+                hash ^= 397 * (Transaction?.GetHashCode() ?? 0);
 
                 hash ^= 397 *
                     global::System.Collections.Generic.EqualityComparer<global::Checkbox.Fdm.GraphQl.Language>
                     .Default.GetHashCode(Language);
 
-                hash ^= 397 * VatNo!.GetHashCode();
+                hash ^= 397 * (VatNo?.GetHashCode() ?? 0);
 
-                hash ^= 397 * EstNo!.GetHashCode();
+                hash ^= 397 * (EstNo?.GetHashCode() ?? 0);
 
-                hash ^= 397 * PosId!.GetHashCode();
+                hash ^= 397 * (PosId?.GetHashCode() ?? 0);
 
                 hash ^= 397 *
                     global::System.Collections.Generic.EqualityComparer<int>
                     .Default.GetHashCode(PosFiscalTicketNo);
 
-                hash ^= 397 * PosDateTime!.GetHashCode();
+                hash ^= 397 * (PosDateTime?.GetHashCode() ?? 0);
 
-                hash ^= 397 * PosSwVersion!.GetHashCode();
+                hash ^= 397 * (PosSwVersion?.GetHashCode() ?? 0);
 
-                hash ^= 397 * TerminalId!.GetHashCode();
+                hash ^= 397 * (TerminalId?.GetHashCode() ?? 0);
 
-                hash ^= 397 * DeviceId!.GetHashCode();
+                hash ^= 397 * (DeviceId?.GetHashCode() ?? 0);
 
-                hash ^= 397 * BookingPeriodId!.GetHashCode();
+                hash ^= 397 * (BookingPeriodId?.GetHashCode() ?? 0);
 
-                hash ^= 397 * BookingDate!.GetHashCode();
+                hash ^= 397 * (BookingDate?.GetHashCode() ?? 0);
 
                 hash ^= 397 *
                     global::System.Collections.Generic
                     .EqualityComparer<global::Checkbox.Fdm.GraphQl.TicketMedium>
                     .Default.GetHashCode(TicketMedium);
 
-                hash ^= 397 * EmployeeId!.GetHashCode();
+                hash ^= 397 * (EmployeeId?.GetHashCode() ?? 0);
 
                 return hash;
             }
