@@ -94,9 +94,9 @@ namespace Checkbox.Fdm.GraphQl
                 return false;
             }
 
-            // PosFiscalTicketNo is compared boxed through Object.Equals. The enums and strings use
-            // their own Equals.
-            return CostCenter!.Equals(other.CostCenter) && Transaction!.Equals(other.Transaction) && Language.Equals(other.Language) && VatNo!.Equals(other.VatNo) && EstNo!.Equals(other.EstNo) && PosId!.Equals(other.PosId) && global::System.Object.Equals((object?)PosFiscalTicketNo, (object?)other.PosFiscalTicketNo) && PosDateTime!.Equals(other.PosDateTime) && PosSwVersion!.Equals(other.PosSwVersion) && TerminalId!.Equals(other.TerminalId) && DeviceId!.Equals(other.DeviceId) && BookingPeriodId!.Equals(other.BookingPeriodId) && BookingDate!.Equals(other.BookingDate) && TicketMedium.Equals(other.TicketMedium) && EmployeeId!.Equals(other.EmployeeId);
+            // PosFiscalTicketNo is compared boxed through Object.Equals. The reference fields also
+            // go through Object.Equals, which accepts null. The enums use their own Equals.
+            return global::System.Object.Equals(CostCenter, other.CostCenter) && global::System.Object.Equals(Transaction, other.Transaction) && Language.Equals(other.Language) && global::System.Object.Equals(VatNo, other.VatNo) && global::System.Object.Equals(EstNo, other.EstNo) && global::System.Object.Equals(PosId, other.PosId) && global::System.Object.Equals((object?)PosFiscalTicketNo, (object?)other.PosFiscalTicketNo) && global::System.Object.Equals(PosDateTime, other.PosDateTime) && global::System.Object.Equals(PosSwVersion, other.PosSwVersion) && global::System.Object.Equals(TerminalId, other.TerminalId) && global::System.Object.Equals(DeviceId, other.DeviceId) && global::System.Object.Equals(BookingPeriodId, other.BookingPeriodId) && global::System.Object.Equals(BookingDate, other.BookingDate) && TicketMedium.Equals(other.TicketMedium) && global::System.Object.Equals(EmployeeId, other.EmployeeId);
         }
 
         /// <summary>
@@ -109,21 +109,21 @@ namespace Checkbox.Fdm.GraphQl
             unchecked
             {
                 int hash = 5;
-                hash ^= 397 * CostCenter!.GetHashCode();
-                hash ^= 397 * Transaction!.GetHashCode();
+                hash ^= 397 * (CostCenter?.GetHashCode() ?? 0);
+                hash ^= 397 * (Transaction?.GetHashCode() ?? 0);
                 hash ^= 397 * Language.GetHashCode();
-                hash ^= 397 * VatNo!.GetHashCode();
-                hash ^= 397 * EstNo!.GetHashCode();
-                hash ^= 397 * PosId!.GetHashCode();
+                hash ^= 397 * (VatNo?.GetHashCode() ?? 0);
+                hash ^= 397 * (EstNo?.GetHashCode() ?? 0);
+                hash ^= 397 * (PosId?.GetHashCode() ?? 0);
                 hash ^= 397 * PosFiscalTicketNo.GetHashCode();
-                hash ^= 397 * PosDateTime!.GetHashCode();
-                hash ^= 397 * PosSwVersion!.GetHashCode();
-                hash ^= 397 * TerminalId!.GetHashCode();
-                hash ^= 397 * DeviceId!.GetHashCode();
-                hash ^= 397 * BookingPeriodId!.GetHashCode();
-                hash ^= 397 * BookingDate!.GetHashCode();
+                hash ^= 397 * (PosDateTime?.GetHashCode() ?? 0);
+                hash ^= 397 * (PosSwVersion?.GetHashCode() ?? 0);
+                hash ^= 397 * (TerminalId?.GetHashCode() ?? 0);
+                hash ^= 397 * (DeviceId?.GetHashCode() ?? 0);
+                hash ^= 397 * (BookingPeriodId?.GetHashCode() ?? 0);
+                hash ^= 397 * (BookingDate?.GetHashCode() ?? 0);
                 hash ^= 397 * TicketMedium.GetHashCode();
-                hash ^= 397 * EmployeeId!.GetHashCode();
+                hash ^= 397 * (EmployeeId?.GetHashCode() ?? 0);
                 return hash;
             }
         }
@@ -741,7 +741,7 @@ namespace Checkbox.Fdm.GraphQl
                 return false;
             }
 
-            return global::StrawberryShake.Internal.ComparisonHelper.SequenceEqual(Financials, other.Financials) && FdmRef!.Equals(other.FdmRef) && Language.Equals(other.Language) && VatNo!.Equals(other.VatNo) && EstNo!.Equals(other.EstNo) && PosId!.Equals(other.PosId) && global::System.Object.Equals((object?)PosFiscalTicketNo, (object?)other.PosFiscalTicketNo) && PosDateTime!.Equals(other.PosDateTime) && PosSwVersion!.Equals(other.PosSwVersion) && TerminalId!.Equals(other.TerminalId) && DeviceId!.Equals(other.DeviceId) && BookingPeriodId!.Equals(other.BookingPeriodId) && BookingDate!.Equals(other.BookingDate) && TicketMedium.Equals(other.TicketMedium) && EmployeeId!.Equals(other.EmployeeId);
+            return global::StrawberryShake.Internal.ComparisonHelper.SequenceEqual(Financials, other.Financials) && global::System.Object.Equals(FdmRef, other.FdmRef) && Language.Equals(other.Language) && global::System.Object.Equals(VatNo, other.VatNo) && global::System.Object.Equals(EstNo, other.EstNo) && global::System.Object.Equals(PosId, other.PosId) && global::System.Object.Equals((object?)PosFiscalTicketNo, (object?)other.PosFiscalTicketNo) && global::System.Object.Equals(PosDateTime, other.PosDateTime) && global::System.Object.Equals(PosSwVersion, other.PosSwVersion) && global::System.Object.Equals(TerminalId, other.TerminalId) && global::System.Object.Equals(DeviceId, other.DeviceId) && global::System.Object.Equals(BookingPeriodId, other.BookingPeriodId) && global::System.Object.Equals(BookingDate, other.BookingDate) && TicketMedium.Equals(other.TicketMedium) && global::System.Object.Equals(EmployeeId, other.EmployeeId);
         }
 
         /// <summary>
@@ -754,25 +754,25 @@ namespace Checkbox.Fdm.GraphQl
             unchecked
             {
                 int hash = 5;
-                foreach (var item in Financials!)
+                foreach (var item in Financials ?? global::System.Array.Empty<global::Checkbox.Fdm.GraphQl.PaymentLineInput>())
                 {
-                    hash ^= 397 * item.GetHashCode();
+                    hash ^= 397 * (item?.GetHashCode() ?? 0);
                 }
 
-                hash ^= 397 * FdmRef!.GetHashCode();
+                hash ^= 397 * (FdmRef?.GetHashCode() ?? 0);
                 hash ^= 397 * Language.GetHashCode();
-                hash ^= 397 * VatNo!.GetHashCode();
-                hash ^= 397 * EstNo!.GetHashCode();
-                hash ^= 397 * PosId!.GetHashCode();
+                hash ^= 397 * (VatNo?.GetHashCode() ?? 0);
+                hash ^= 397 * (EstNo?.GetHashCode() ?? 0);
+                hash ^= 397 * (PosId?.GetHashCode() ?? 0);
                 hash ^= 397 * PosFiscalTicketNo.GetHashCode();
-                hash ^= 397 * PosDateTime!.GetHashCode();
-                hash ^= 397 * PosSwVersion!.GetHashCode();
-                hash ^= 397 * TerminalId!.GetHashCode();
-                hash ^= 397 * DeviceId!.GetHashCode();
-                hash ^= 397 * BookingPeriodId!.GetHashCode();
-                hash ^= 397 * BookingDate!.GetHashCode();
+                hash ^= 397 * (PosDateTime?.GetHashCode() ?? 0);
+                hash ^= 397 * (PosSwVersion?.GetHashCode() ?? 0);
+                hash ^= 397 * (TerminalId?.GetHashCode() ?? 0);
+                hash ^= 397 * (DeviceId?.GetHashCode() ?? 0);
+                hash ^= 397 * (BookingPeriodId?.GetHashCode() ?? 0);
+                hash ^= 397 * (BookingDate?.GetHashCode() ?? 0);
                 hash ^= 397 * TicketMedium.GetHashCode();
-                hash ^= 397 * EmployeeId!.GetHashCode();
+                hash ^= 397 * (EmployeeId?.GetHashCode() ?? 0);
                 return hash;
             }
         }
