@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Threading;
 using System.Threading.Tasks;
 using Checkbox.Fdm.GraphQl.Extensions;
@@ -36,8 +37,8 @@ namespace Checkbox.Fdm.GraphQl
             // cashRegisterData must be non-null. Otherwise ArgumentNullException is thrown while
             // the input is built, before any request is sent. The dictionary must contain both the
             // foreignCurrencyIsoCode and the foreignCurrencyExchangeRate keys, or the indexer
-            // throws KeyNotFoundException. The rate is parsed with double.Parse under the current
-            // culture, so its text must match that culture's number format.
+            // throws KeyNotFoundException. The rate is parsed with double.Parse under the invariant
+            // culture, so its text must use a dot as the decimal separator.
             ISignMoneyInOutResult response = await SignMoneyInOutAsync(
                 callerServiceName: "SignDeposit",
                 arg_InputObject: new MoneyInOutInput
@@ -54,7 +55,7 @@ namespace Checkbox.Fdm.GraphQl
                         PaymentCommissionAmount = paymentCommissionAmount,
                         PaymentType = paymentType,
                         TransferTypeInput = [new TransferInput { Type = transferType.ToString()}],
-                        ForeignCurrency = new ForeignCurrencyInput { CurrencyCode = cashRegisterData?["foreignCurrencyIsoCode"], ExchangeRate = cashRegisterData is not null ? double.Parse(cashRegisterData?["foreignCurrencyExchangeRate"]) : throw new ArgumentNullException(nameof(cashRegisterData)) }
+                        ForeignCurrency = new ForeignCurrencyInput { CurrencyCode = cashRegisterData?["foreignCurrencyIsoCode"], ExchangeRate = cashRegisterData is not null ? double.Parse(cashRegisterData?["foreignCurrencyExchangeRate"], CultureInfo.InvariantCulture) : throw new ArgumentNullException(nameof(cashRegisterData)) }
                     },
                     FailedAttempts = failedAttempts
                 },
