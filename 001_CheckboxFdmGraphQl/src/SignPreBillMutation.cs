@@ -52,7 +52,7 @@ namespace Checkbox.Fdm.GraphQl
                     PaymentCode = "CASH",
                     DepartmentCode = departmentCode ?? "0",
                     TransactionQuantity = products.Count,
-                    TransactionLinePriceAfterDiscounts = 40.00,
+                    TransactionLinePriceAfterDiscounts = (double)transactionLinePriceAfterDiscounts,
                     TransactionLineInput = new TransactionLineInput
                     {
                         Code = products.Select(p => p.ToString()).ToList(),
@@ -67,7 +67,7 @@ namespace Checkbox.Fdm.GraphQl
                 PaymentInput = new PaymentInput
                 {
                     Type = "CASH",
-                    PaymentAmount = 40.00,
+                    PaymentAmount = (double)paymentAmount,
                     PaymentLineType = "TRANSACTION"
                 }
 
