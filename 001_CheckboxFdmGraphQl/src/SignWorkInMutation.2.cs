@@ -60,7 +60,7 @@ namespace Checkbox.Fdm.GraphQl
     }
     
     [GeneratedCode("StrawberryShake", "15.1.10.0")]
-    internal class SignWorkInMutation : global::Checkbox.Fdm.GraphQl.ISignWorkInMutation, global::StrawberryShake.IOperationRequestFactory
+    internal partial class SignWorkInMutation : global::Checkbox.Fdm.GraphQl.ISignWorkInMutation, global::StrawberryShake.IOperationRequestFactory
     {
         private readonly global::StrawberryShake.IOperationExecutor<global::Checkbox.Fdm.GraphQl.ISignWorkInResult> _operationExecutor;
         private readonly global::StrawberryShake.Serialization.IInputValueFormatter _workInOutInputFormatter;
