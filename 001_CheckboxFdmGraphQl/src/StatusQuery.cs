@@ -22,10 +22,10 @@ namespace Checkbox.Fdm.GraphQl
                arg_DocumentId: documentId,
                cancellationToken: cancellationToken);
 
-            // The returned value is Data.Fdm.Document.Id, read through each level without null
-            // checks.
+            // The returned value is Data.Fdm.Document.Id, or null when any level along the way
+            // is missing.
             return new ServiceOperationResult<Guid?>(
-                response.Data.Fdm.Document.Id,
+                response.Data?.Fdm?.Document?.Id,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }
