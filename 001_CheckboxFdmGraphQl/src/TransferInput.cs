@@ -63,12 +63,12 @@ namespace Checkbox.Fdm.GraphQl
             unchecked
             {
                 int hash = 5;
-                foreach (object item in From)
+                foreach (object item in From ?? Array.Empty<TransferItemInput>())
                 {
                     hash ^= 397 * item.GetHashCode();
                 }
 
-                foreach (object item in To)
+                foreach (object item in To ?? Array.Empty<TransferItemInput>())
                 {
                     hash ^= 397 * item.GetHashCode();
                 }
