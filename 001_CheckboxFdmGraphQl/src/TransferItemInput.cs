@@ -44,12 +44,12 @@ namespace Checkbox.Fdm.GraphQl
                 return false;
             }
 
-            if (!CostCenter.Equals(other.CostCenter))
+            if (!((CostCenter is null && other.CostCenter is null) || (CostCenter is not null && CostCenter.Equals(other.CostCenter))))
             {
                 return false;
             }
 
-            if (!Transaction.Equals(other.Transaction))
+            if (!((Transaction is null && other.Transaction is null) || (Transaction is not null && Transaction.Equals(other.Transaction))))
             {
                 return false;
             }
@@ -62,8 +62,15 @@ namespace Checkbox.Fdm.GraphQl
             unchecked
             {
                 int hash = 5;
-                hash ^= 397 * CostCenter.GetHashCode();
-                hash ^= 397 * Transaction.GetHashCode();
+                if (CostCenter is not null)
+                {
+                    hash ^= 397 * CostCenter.GetHashCode();
+                }
+
+                if (Transaction is not null)
+                {
+                    hash ^= 397 * Transaction.GetHashCode();
+                }
                 return hash;
             }
         }
