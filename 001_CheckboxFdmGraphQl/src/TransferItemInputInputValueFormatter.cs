@@ -52,7 +52,7 @@ namespace Checkbox.Fdm.GraphQl
         {
             if (input is null)
             {
-                throw new ArgumentNullException(nameof(input));
+                return null;
             }
 
             return _costCenterInputFormatter.Format(input);
@@ -62,7 +62,7 @@ namespace Checkbox.Fdm.GraphQl
         {
             if (input is null)
             {
-                throw new ArgumentNullException(nameof(input));
+                return null;
             }
 
             return _transactionInputFormatter.Format(input);
