@@ -38,9 +38,9 @@ namespace Checkbox.Fdm.Sdk.AdminConsole
 		
 		public Task<bool> InitializeAsync(string checkboxId, string bearerToken, string checkboxAddress, string? scheme = null, int? port = null, string? endpoint = null, CancellationToken cancellationToken = default)
 		{
-			// UriBuilder takes the scheme first; with a null scheme it falls back to its default,
+			// UriBuilder takes the scheme first; a null scheme becomes http, the interface's default,
 			// so the scheme is set again below only when one was given.
-			var builder = new UriBuilder(scheme, checkboxAddress);
+			var builder = new UriBuilder(scheme ?? Uri.UriSchemeHttp, checkboxAddress);
 			// Without a port the builder keeps the scheme's default port, so an explicit port is
 			// applied only when supplied.
 			if (port.HasValue)
@@ -102,10 +102,9 @@ namespace Checkbox.Fdm.Sdk.AdminConsole
 			_logger.LogInformation("Getting Failed Requests from checkbox.");
 			try
 			{
-				// Both bounds are formatted with a literal Z suffix but without converting to UTC,
-				// so the offset of each DateTimeOffset is dropped. A null bound is sent as null
-				// and leaves that end of the range open.
-				var result = await _client.FailedRequests.ExecuteAsync(new DateTimeRangeInput() {From = from?.ToString("yyyy-MM-ddTHH:mm:ssZ"), To = to?.ToString("yyyy-MM-ddTHH:mm:ssZ"), MaxItemCount = maxItemCount}, cancellationToken);
+				// Both bounds are converted to UTC and formatted with a literal Z suffix. A null
+				// bound is sent as null and leaves that end of the range open.
+				var result = await _client.FailedRequests.ExecuteAsync(new DateTimeRangeInput() {From = from?.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ"), To = to?.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ"), MaxItemCount = maxItemCount}, cancellationToken);
 				return (_mapper.Map<List<FailedRequest>>(result.Data?.FailedRequests), GetErrorMessages(result.Errors));
 			}
 			catch (Exception e)
@@ -120,7 +119,7 @@ namespace Checkbox.Fdm.Sdk.AdminConsole
 			_logger.LogInformation("Getting Buffer messages from checkbox.");
 			try
 			{
-				var result = await _client.FodBufferMessages.ExecuteAsync(new DateTimeRangeInput() {From = from?.ToString("yyyy-MM-ddTHH:mm:ssZ"), To = to?.ToString("yyyy-MM-ddTHH:mm:ssZ"), MaxItemCount = maxItemCount}, cancellationToken);
+				var result = await _client.FodBufferMessages.ExecuteAsync(new DateTimeRangeInput() {From = from?.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ"), To = to?.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ"), MaxItemCount = maxItemCount}, cancellationToken);
 				// With no data an empty list is returned rather than null, even though the
 				// signature allows null.
 				return result.Data?.FodBufferMessages.ToList() ?? new List<string>();
@@ -137,7 +136,7 @@ namespace Checkbox.Fdm.Sdk.AdminConsole
 			_logger.LogInformation("Getting Sent messages from checkbox.");
 			try
 			{
-				var result = await _client.FodBufferSentMessages.ExecuteAsync(new DateTimeRangeInput() {From = from?.ToString("yyyy-MM-ddTHH:mm:ssZ"), To = to?.ToString("yyyy-MM-ddTHH:mm:ssZ"), MaxItemCount = maxItemCount}, cancellationToken);
+				var result = await _client.FodBufferSentMessages.ExecuteAsync(new DateTimeRangeInput() {From = from?.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ"), To = to?.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ"), MaxItemCount = maxItemCount}, cancellationToken);
 				return result.Data?.FodBufferSentMessages.ToList() ?? new List<string>();
 			}
 			catch (Exception e)
