@@ -45,7 +45,7 @@ namespace Checkbox.Fdm.GraphQl
             // Service-specific errors and GraphQL errors are mapped to separate exceptions. This
             // lets callers tell a business rejection from a protocol or schema failure.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }

@@ -51,7 +51,7 @@ namespace Checkbox.Fdm.GraphQl
             // Data.Result is passed through as is. Failures are reported through the two exception
             // slots, not thrown here.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }

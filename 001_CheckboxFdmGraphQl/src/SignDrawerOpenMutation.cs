@@ -45,7 +45,7 @@ namespace Checkbox.Fdm.GraphQl
             // Both error summaries are converted even when the data is present, so a result can
             // carry data and errors together.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }

@@ -145,7 +145,7 @@ namespace Checkbox.Fdm.GraphQl
             // Errors come back inside the result rather than as thrown exceptions. Callers must
             // inspect both exception slots before trusting Data.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }

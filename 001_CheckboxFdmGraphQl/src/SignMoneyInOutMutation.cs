@@ -64,7 +64,7 @@ namespace Checkbox.Fdm.GraphQl
             // The caller service name for this call is SignDeposit, for withdrawals as well as
             // deposits.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }

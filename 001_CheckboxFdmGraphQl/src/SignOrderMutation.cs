@@ -44,7 +44,7 @@ namespace Checkbox.Fdm.GraphQl
             // The result wraps the created receipt info together with any service or GraphQL
             // error, without throwing.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }

@@ -44,7 +44,7 @@ namespace Checkbox.Fdm.GraphQl
             // As with the other signers, errors are returned in the result, so the awaited call
             // completes even when the service rejects the document.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }

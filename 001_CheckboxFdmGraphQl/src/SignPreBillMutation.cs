@@ -76,7 +76,7 @@ namespace Checkbox.Fdm.GraphQl
 
             // Errors are returned inside the result, not thrown.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }

@@ -40,7 +40,7 @@ namespace Checkbox.Fdm.GraphQl
 
             // Both error kinds are mapped into the result, and callers decide how to react.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }

@@ -43,7 +43,7 @@ namespace Checkbox.Fdm.GraphQl
 
             // Errors are returned in the result together with whatever data came back.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }

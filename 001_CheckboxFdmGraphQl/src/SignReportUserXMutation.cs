@@ -39,7 +39,7 @@ namespace Checkbox.Fdm.GraphQl
 
             // The result is returned without throwing, whatever errors the service reported.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }

@@ -146,7 +146,7 @@ namespace Checkbox.Fdm.GraphQl
             // Both error summaries are converted into exceptions and returned alongside Data.
             // Nothing is thrown here.
             return new ServiceOperationResult<ICreatedReceiptInfo>(
-                response.Data.Result,
+                response.Data?.Result,
                 response.CustomExceptionSummary.AsCoreServiceException(),
                 response.GraphQlExceptionSummary.AsCoreServiceException());
         }
