@@ -241,6 +241,8 @@ public class AdminTests(DeviceFixture device)
         List<string>? inRange = await service.GetFodBufferMessages(from, to, null);
         Assert.Equal(3, inRange!.Count);
         Assert.All(inRange, m => Assert.Contains(posId, m));
+        TimeSpan offset = TimeSpan.FromHours(2);
+        Assert.Equal(3, (await service.GetFodBufferMessages(from.ToOffset(offset), to.ToOffset(offset), null))!.Count);
         List<string>? firstTwo = await service.GetFodBufferMessages(from, to, 2);
         Assert.Equal(2, firstTwo!.Count);
         Assert.Contains("\"posFiscalTicketNo\":1", firstTwo[0]);

@@ -141,12 +141,25 @@ public class SdkTests(DeviceFixture device)
         await Assert.ThrowsAsync<HttpRequestException>(() => service.FdmSignWorkInAsync(Header<WorkInOutInput>(3)));
 
         service.SetOperationMode(OperationMode.MANUAL_WITH_FALLBACK);
+        // The failed call left the unreachable device prepared; a sale, too, is chosen for and falls back.
+        var sale = Signed(await service.FdmSignSaleAsync(With(Header<SaleInput>(8), s =>
+        {
+            s.Transaction = Lines((VatLabel.A, 5.00m));
+            s.Financials = Cash(5.00m);
+        })));
+        Assert.Equal(DeviceFixture.Id, sale.FdmRef.FdmId);
         var workIn = Signed(await service.FdmSignWorkInAsync(Header<WorkInOutInput>(4)));
         var copy = Signed(await service.FdmSignCopy(With(Header<CopyInput>(5), c => c.FdmRef = Ref(workIn))));
         Assert.Equal((DeviceFixture.Id, EventOperation.COPY), (copy.FdmRef.FdmId, copy.EventOperation));
 
         service.SetOperationMode(OperationMode.LOAD_BALANCE);
         Assert.Equal(DeviceFixture.Id, Signed(await service.FdmSignWorkInAsync(Header<WorkInOutInput>(6))).FdmRef.FdmId);
+
+        // With no device ready there is no fallback, and the failed call's own error comes back.
+        var alone = NewService(DeviceFixture.Key);
+        await alone.ConfigureCheckboxAsync("FDM-DOWN", manualConfig: Unreachable);
+        alone.SetOperationMode(OperationMode.MANUAL_WITH_FALLBACK);
+        await Assert.ThrowsAsync<HttpRequestException>(() => alone.FdmSignWorkInAsync(Header<WorkInOutInput>(9)));
     }
 
     [Fact]
