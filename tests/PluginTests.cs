@@ -25,7 +25,7 @@ using PluginText = Resto.Front.Api.SollaLia.Resources.Language;
 namespace Checkbox.Fdm.Tests;
 
 /// <summary>
-/// The plug-in's jobs (issue 9), driven as the host example drives it: the in-memory host of
+/// The plug-in's jobs, driven as the host example drives it: the in-memory host of
 /// PluginFixture calls GKS2Fiscal's device, events and buttons; what the plug-in signed is read back
 /// from the device stand-in's buffer (admin console, FodBufferMessages), from the plug-in's SQLite
 /// store and from what the plug-in hands back to the host.
@@ -122,7 +122,7 @@ public class PluginTests
     // ------------------------------------------------------------------ the jobs
 
     [Fact]
-    public void J01_RegistersTheCheckboxDeviceType()
+    public void RegistersTheCheckboxDeviceType()
     {
         var factory = Assert.Single(_host.CashRegisterFactories, r => !r.Disposed).Item;
         var defaults = Assert.IsType<CashRegisterSettings>(factory.DefaultDeviceSettings);
@@ -137,7 +137,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J02_DeviceSetUpAndStarted_SignsWithItsPosIdAndTaxMap()
+    public void DeviceSetUpAndStarted_SignsWithItsPosIdAndTaxMap()
     {
         try
         {
@@ -160,7 +160,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J03_Sale_SignedAndItsReferenceStored()
+    public void Sale_SignedAndItsReferenceStored()
     {
         var order = Order((1, 2), (4, 1));
         _host.OpenSession();
@@ -179,7 +179,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J03_Prepayment_ThenSaleAfterPrepayment()
+    public void Prepayment_ThenSaleAfterPrepayment()
     {
         var order = Order((2, 1));
 
@@ -198,7 +198,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J04_Refund_SignedAgainstTheStoredSale()
+    public void Refund_SignedAgainstTheStoredSale()
     {
         var order = Order((1, 3));
         _host.Sale(order, []);
@@ -214,7 +214,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J05_PreBill_Signed()
+    public void PreBill_Signed()
     {
         var order = Order((3, 2));
 
@@ -226,7 +226,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J06_PayInAndPayOut_SignedAsMoneyInOut()
+    public void PayInAndPayOut_SignedAsMoneyInOut()
     {
         var signed = Do(v => { _host.PayIn(50m, viewManager: v); _host.PayOut(20m, viewManager: v); }).Events;
 
@@ -235,7 +235,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J07_OpenDrawer_Signed()
+    public void OpenDrawer_Signed()
     {
         var signed = Do(v => _host.OpenDrawer(viewManager: v)).Events;
 
@@ -243,7 +243,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J08_ChequeCopy_FromTheClosedOrderButton()
+    public void ChequeCopy_FromTheClosedOrderButton()
     {
         var order = Order((2, 2));
         _host.Sale(order, []);
@@ -258,7 +258,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J09_OrderCreatedChangedMoved_SignedAsOrderOrTransfer()
+    public void OrderCreatedChangedMoved_SignedAsOrderOrTransfer()
     {
         var since = LastTotal();
         var order = _host.CreateOrder(_host.Table(2));
@@ -279,7 +279,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J10_Rounding_ByTheRegisteredHandler()
+    public void Rounding_ByTheRegisteredHandler()
     {
         var order = Order((4, 1)); // 5.37
 
@@ -288,7 +288,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J11_MeasuringUnitMapping_SavedMappingIsWhatProductsAreSignedWith()
+    public void MeasuringUnitMapping_SavedMappingIsWhatProductsAreSignedWith()
     {
         // The plugins-menu button opens the WPF window (it needs WPF, so it is not pressed here); the
         // window's Save hands the chosen rows to the repository's SaveAll, and the window loads GetAll.
@@ -310,7 +310,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J12_LoginAndLogout_SignedAsWorkInAndWorkOut()
+    public void LoginAndLogout_SignedAsWorkInAndWorkOut()
     {
         var signed = Do(_ => { _host.Login(_host.User(1)); _host.Logout(_host.User(1)); }).Events;
 
@@ -318,7 +318,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J13_SessionAndReports_HandBackTheRegisterDataAndSignNothing()
+    public void SessionAndReports_HandBackTheRegisterDataAndSignNothing()
     {
         var done = Do(_ =>
         {
@@ -334,7 +334,7 @@ public class PluginTests
     }
 
     [Fact]
-    public void J14_CultureFollowsTheHost()
+    public void CultureFollowsTheHost()
     {
         try
         {
