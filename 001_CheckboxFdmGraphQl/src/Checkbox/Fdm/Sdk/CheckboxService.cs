@@ -207,10 +207,10 @@ public class CheckboxService : ICheckboxService
                 var queryResult = await this._gqlClient.Status.ExecuteAsync(Gql.Language.Nl, cancellationToken);
                 if (queryResult.IsSuccessResult())
                 {
-                    var x24Data = this._mapper.Map<FdmStatus>(queryResult.Data?.Status);
+                    var fdmStatus = this._mapper.Map<FdmStatus>(queryResult.Data?.Status);
                     // A device that answers but is not Initialized counts as Unavailable, the same as
                     // one that does not answer.
-                    physicalCheckbox.Status = x24Data.Initialized ? CheckboxStatus.Available : CheckboxStatus.Unavailable;
+                    physicalCheckbox.Status = fdmStatus.Initialized ? CheckboxStatus.Available : CheckboxStatus.Unavailable;
                 }
                 else
                 {
@@ -489,12 +489,12 @@ public class CheckboxService : ICheckboxService
         this._logger.LogInformation($"Sending Copy {input.PosFiscalTicketNo}");
         try
         {
-            var insertedCopy = this._mapper.Map<Gql.CopyInput>(input);
+            var copyInput = this._mapper.Map<Gql.CopyInput>(input);
             // Copy, work-in and sale signing go through ExecuteWithFallbackAsync and so select and
             // prepare a device. The other sign methods call the client directly and reach the
             // device that was prepared last.
             var response = await this.ExecuteWithFallbackAsync(()
-                    => this._gqlClient.SignCopy.ExecuteAsync(insertedCopy, training, cancellationToken),
+                    => this._gqlClient.SignCopy.ExecuteAsync(copyInput, training, cancellationToken),
                 cancellationToken);
             SignResult? result = null;
             List<MessageItem>? errors = null;
@@ -1461,17 +1461,17 @@ public class CheckboxService : ICheckboxService
     /// </summary>
     private DrawerInput? MapCashDrawer(CashDrawer? cashDrawer)
     {
-        DrawerInput? drawerType = null;
+        DrawerInput? drawerInput = null;
         if (cashDrawer != null)
         {
-            drawerType = new DrawerInput
+            drawerInput = new DrawerInput
             {
                 Id = cashDrawer.Id,
                 Name = cashDrawer.DrawerName
             };
         }
 
-        return drawerType;
+        return drawerInput;
     }
 
     /// <summary>

@@ -257,7 +257,6 @@ public  class CheckboxMapProfile : Profile
         CreateMap<WorkInOutInput, Checkbox.Fdm.GraphQl.WorkInOutInput>();
         CreateMap<CostCenterChangeInput, Checkbox.Fdm.GraphQl.CostCenterChangeInput>();
         CreateMap<CopyInput, Checkbox.Fdm.GraphQl.CopyInput>();
-        CreateMap<CostCenterChangeInput, Checkbox.Fdm.GraphQl.CostCenterChangeInput>();
         CreateMap<InvoiceInput, Checkbox.Fdm.GraphQl.InvoiceInput>();
         CreateMap<DrawerOpenInput, Checkbox.Fdm.GraphQl.DrawerOpenInput>();
         CreateMap<MoneyInOutInput, Checkbox.Fdm.GraphQl.MoneyInOutInput>();
