@@ -4,7 +4,7 @@ using System.Globalization;
 namespace Resto.Front.Api.SollaLia.Attributes
 {
     /// <summary>
-    /// Attribute to get build data time from assembke
+    /// Attribute to get build date time from assembly
     /// </summary>
     [AttributeUsage(AttributeTargets.Assembly, Inherited = false, AllowMultiple = false)]
     internal sealed class BuildDateTimeAttribute : Attribute

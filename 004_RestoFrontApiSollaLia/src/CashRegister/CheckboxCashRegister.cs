@@ -101,9 +101,7 @@ namespace Resto.Front.Api.SollaLia.CashRegister
 
             // Only CashRegisterSettings are accepted; any other DeviceSettings type fails the
             // cast.
-            var fiscalSettings = (CashRegisterSettings)settings;
-
-            _cashRegisterSettings = fiscalSettings;
+            _cashRegisterSettings = (CashRegisterSettings)settings;
             OnSettingsChanged?.Invoke(new FRSettings(_cashRegisterSettings));
 
             PluginContext.Log.FinishMethod(nameof(Setup));
@@ -377,9 +375,7 @@ namespace Resto.Front.Api.SollaLia.CashRegister
 
             // Lazy sequence: the factory runs only when the FDM operation enumerates the lines, so
             // factory errors surface inside that call.
-            var saleLines = order.Items.SelectMany(getLine);
-
-            return saleLines;
+            return order.Items.SelectMany(getLine);
         }
 
         /// <summary>

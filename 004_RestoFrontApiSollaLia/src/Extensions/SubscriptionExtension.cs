@@ -19,7 +19,7 @@ namespace Resto.Front.Api.SollaLia.Extensions
 			subscriptions.Add(DIContainer.Instance);
 			// Every culture change reported by the terminal is copied into this process, so
 			// formatting follows the terminal's settings.
-			subscriptions.Add(notificationService.CurrentCultureChanged.Subscribe(xc => ReinitializeCultureSubscribe(xc.Item1, xc.Item2)));
+			subscriptions.Add(notificationService.CurrentCultureChanged.Subscribe(cultures => ReinitializeCultureSubscribe(cultures.Item1, cultures.Item2)));
 		}
 
 		/// <summary>

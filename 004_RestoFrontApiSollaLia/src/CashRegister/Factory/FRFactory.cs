@@ -13,7 +13,7 @@ using Resto.Front.Api.Devices;
 namespace Resto.Front.Api.SollaLia.CashRegister.Factory
 {
     /// <summary>
-    /// Relase factory for Checkbox library
+    /// Release factory for Checkbox library
     /// </summary>
     internal class FRFactory : ICheckboxFactory
     {

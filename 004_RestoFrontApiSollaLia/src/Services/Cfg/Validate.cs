@@ -71,9 +71,9 @@ internal sealed class Validate
             // null. Example: a property of type Guid is reported as "null or empty".
             if (string.IsNullOrEmpty(prop.GetValue(_settingsProvider) as string))
             {
-                var error1 = propName + " is null or empty";
-                _log.DebugError(error1);
-                errorBuilder.AppendLine(error1);
+                var propertyError = propName + " is null or empty";
+                _log.DebugError(propertyError);
+                errorBuilder.AppendLine(propertyError);
                 retValue = false;
             }
         }

@@ -50,11 +50,11 @@ namespace Resto.Front.Api.SollaLia.Services.FdmOperations
             _posActionFactory = posActionFactory;
         }
 
-        public void OnSettingsChanged(FRSettings newWettings)
+        public void OnSettingsChanged(FRSettings newSettings)
         {
             try
             {
-                fRSettings = newWettings;
+                fRSettings = newSettings;
                 // Blocks until the module is configured with the new identifier. Failures,
                 // including a missing identifier, are only logged, so the previous configuration
                 // stays in place and later actions run against it.

@@ -20,7 +20,7 @@ namespace Resto.Front.Api.SollaLia.Services.FdmOperations
         /// Called when the register's settings change, so the operations pick up the new key and
         /// device identifiers.
         /// </summary>
-        void OnSettingsChanged(FRSettings newWettings);
+        void OnSettingsChanged(FRSettings newSettings);
         void OpenDrawer(IUser waiter);
         void PayInOut(decimal sum, IUser waiter);
 

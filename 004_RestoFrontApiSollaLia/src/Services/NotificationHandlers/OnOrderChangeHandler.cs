@@ -212,13 +212,13 @@ namespace Resto.Front.Api.SollaLia.Services.NotificationHandlers
         private List<SaleLine> GetAddedLines(
             IEnumerable<SaleLine> source, IEnumerable<SaleLine> compareList)
         {
-            return GetDiferrence(source, compareList);
+            return GetDifference(source, compareList);
         }
 
         private List<TransactionLineBase> GetRemovedLines(
             IEnumerable<SaleLine> source, IEnumerable<SaleLine> compareList)
         {
-            return GetDiferrence(source, compareList)
+            return GetDifference(source, compareList)
                 .Select(l => new CorrectionLine(l.LineType, -l.Quantity, l.Product) as TransactionLineBase)
                 .ToList();
         }
@@ -228,7 +228,7 @@ namespace Resto.Front.Api.SollaLia.Services.NotificationHandlers
         /// the extra amount: stored 2, now 5 gives a line of 3. A product missing from compareList
         /// is returned as it is.
         /// </summary>
-        private List<SaleLine> GetDiferrence(IEnumerable<SaleLine> source, IEnumerable<SaleLine> compareList)
+        private List<SaleLine> GetDifference(IEnumerable<SaleLine> source, IEnumerable<SaleLine> compareList)
         {
             // Lines of one product are compared by their summed quantity; Except keeps distinct
             // lines only, so a second line equal to one already sent would be lost.
@@ -243,7 +243,7 @@ namespace Resto.Front.Api.SollaLia.Services.NotificationHandlers
                 if (compareList.FirstOrDefault(
                     l => l.Product.Id == line.Product.Id && l.Quantity < line.Quantity) is { } changedQuantity)
                 {
-                    var newQuantity = line.Quantity - (changedQuantity?.Quantity ?? decimal.Zero);
+                    var newQuantity = line.Quantity - changedQuantity.Quantity;
                     changedQuantityLines.Add(new SaleLine(line.LineType, newQuantity, line.Product));
                 }
             }
@@ -266,13 +266,13 @@ namespace Resto.Front.Api.SollaLia.Services.NotificationHandlers
             if (orderInfo == null)
                 throw new KeyNotFoundException(string.Format(Language.OrderNotFound, order.Id));
 
-            var storedSaleLines = order.Items
+            var currentSaleLines = order.Items
                 .SelectMany(_saleLineFactory.GetSaleLine)
                 .ToList();
 
             // The stored main table is sent as the previous table, and the move carries the
             // order's current lines.
-            _fdmOperations.MoveOrder(order, orderInfo.MainTableId!.Value, storedSaleLines);
+            _fdmOperations.MoveOrder(order, orderInfo.MainTableId!.Value, currentSaleLines);
             // Only the table id is updated here, since no lines are passed.
             SaveOrderInfo(order);
 

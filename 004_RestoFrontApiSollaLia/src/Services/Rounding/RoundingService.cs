@@ -39,30 +39,30 @@ namespace Resto.Front.Api.SollaLia.Services.Rounding
             var payments = order.Payments; 
             // Bonus payments are excluded from the amount being rounded.
             var bonusPaymentSum = payments.Where(p => p.Type.Kind == PaymentTypeKind.Bonus).Sum(p => p.Sum);
-            var totalWithoutinusSum = order.ResultSum - bonusPaymentSum;
+            var totalWithoutBonusSum = order.ResultSum - bonusPaymentSum;
         
             // Totals of 0.05 or less, after bonuses, are never rounded.
-            if (totalWithoutinusSum <= 0.05m)
+            if (totalWithoutBonusSum <= 0.05m)
             {
                 return 0;
             }
         
-            var hasCardpayment = payments.Any(p => p.Type.Kind == PaymentTypeKind.Card);
+            var hasCardPayment = payments.Any(p => p.Type.Kind == PaymentTypeKind.Card);
             // Rounding applies when a card payment is present, or for every payment type when
             // settings enable it.
-            if (!hasCardpayment && !_useRounding)
+            if (!hasCardPayment && !_useRounding)
             {
                 return 0;
             }
-            return CalculateRounding(totalWithoutinusSum);
+            return CalculateRounding(totalWithoutBonusSum);
         }
 
         private static decimal CalculateRounding(decimal amount)
         {
             // Works in whole kopecks; the amount is rounded to the nearest kopeck first.
             var amountKopeyka = (long)Math.Round(amount * 100);
-            var floatLastFigure = amountKopeyka % 5;
-            if (floatLastFigure == 0)
+            var lastFigureRemainder = amountKopeyka % 5;
+            if (lastFigureRemainder == 0)
             {
                 return 0;
             }
@@ -74,8 +74,8 @@ namespace Resto.Front.Api.SollaLia.Services.Rounding
             var lastFigure = (int)(amountKopeyka % 10);
             var result = lastFigure switch
             {
-                1 or 2 or 6 or 7 => -floatLastFigure / 100.0m,
-                3 or 4 or 8 or 9 => (5 - floatLastFigure) / 100.0m,
+                1 or 2 or 6 or 7 => -lastFigureRemainder / 100.0m,
+                3 or 4 or 8 or 9 => (5 - lastFigureRemainder) / 100.0m,
                 _ => 0
             };
 

@@ -114,13 +114,13 @@ internal class PosProductFactory : IPosProductFactory
     {
         // A tax id that is null or not a VatLabel name is logged and sent as VatLabel.X rather
         // than failing the sale.
-        if (!Enum.TryParse<VatLabel>(taxId, out var taxName))
+        if (!Enum.TryParse<VatLabel>(taxId, out var vatLabel))
         {
             PluginLog.DebugWarn(PluginContext.Log, string.Format(Language.TaxCategoryNotFound, taxId));
             return VatLabel.X;
         }
 
-        return taxName;
+        return vatLabel;
     }
 
     private void UpdateDeviceInfo(FRSettings fRSettings)

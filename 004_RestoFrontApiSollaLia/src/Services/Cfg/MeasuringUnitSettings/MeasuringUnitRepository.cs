@@ -37,8 +37,8 @@ internal class MeasuringUnitRepository : IMeasuringUnitRepository
         using var context = _dbContextFactory.CreateDbContext();
         // Replaces the whole table in one SaveChanges, so a failed save leaves the old mapping
         // intact. An empty input clears every mapping.
-        var record = context.MeasuringUnits.ToList();
-        context.MeasuringUnits.RemoveRange(record);
+        var existingUnits = context.MeasuringUnits.ToList();
+        context.MeasuringUnits.RemoveRange(existingUnits);
         context.MeasuringUnits.AddRange(units);
         context.SaveChanges();
     }
