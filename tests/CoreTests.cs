@@ -48,7 +48,7 @@ public class CoreTests
     private static VatCalcItem VatA(decimal taxable, decimal vat) =>
         new() { Label = VatLabel.A, Rate = 21m, TaxableAmount = taxable, VatAmount = vat, TotalAmount = taxable + vat };
 
-    private static string S(FormattableString text) => FormattableString.Invariant(text);
+    private static string Invariant(FormattableString text) => FormattableString.Invariant(text);
 
     private static Payment Pay(string id, PaymentType type, decimal amount) =>
         new() { Id = id, Name = id, Type = type, AmountType = PaymentLineType.PAYMENT, Amount = amount };
@@ -95,10 +95,10 @@ public class CoreTests
     {
         var actions = Actions();
 
-        var pos = actions.PosDevices().OrderBy(x => x.TerminalId).Select(x => S($"{x.PosId}/{x.TerminalId} {x.FirstPosDateTime}..{x.LastPosDateTime}"));
+        var pos = actions.PosDevices().OrderBy(x => x.TerminalId).Select(x => Invariant($"{x.PosId}/{x.TerminalId} {x.FirstPosDateTime}..{x.LastPosDateTime}"));
         Assert.Equal(["POS-1/T1 2026-12-13T10:00:00..2026-12-13T10:30:00", "POS-1/T2 2026-12-13T10:05:00..2026-12-13T10:25:00"], pos);
 
-        var fdm = actions.FdmDevices().OrderBy(x => x.FdmId).Select(x => S($"{x.FdmId} {x.FirstTotalCounter}..{x.LastTotalCounter}"));
+        var fdm = actions.FdmDevices().OrderBy(x => x.FdmId).Select(x => Invariant($"{x.FdmId} {x.FirstTotalCounter}..{x.LastTotalCounter}"));
         Assert.Equal(["FDM-A 10..13", "FDM-B 3..5"], fdm);
     }
 
@@ -108,25 +108,25 @@ public class CoreTests
         var actions = Actions();
 
         Assert.Equal(["N 6 15.00", "P 1 2.50"],
-            actions.Transactions().OrderBy(x => x.EventLabel).Select(x => S($"{x.EventLabel} {x.TicketCount} {x.Amount}")));
+            actions.Transactions().OrderBy(x => x.EventLabel).Select(x => Invariant($"{x.EventLabel} {x.TicketCount} {x.Amount}")));
 
         // Sales only (the order is no turnover); the refund line lowers Drinks: 5.00 - 2.50 + 2.50.
         Assert.Equal(["D1 Drinks 5.00", "D2 Food 10.00"],
-            actions.Departments().OrderBy(x => x.DepartmentId).Select(x => S($"{x.DepartmentId} {x.DepartmentName} {x.Amount}")));
+            actions.Departments().OrderBy(x => x.DepartmentId).Select(x => Invariant($"{x.DepartmentId} {x.DepartmentName} {x.Amount}")));
 
         Assert.Equal(["A 21 4.14 0.86 5.00", "B 12 8.93 1.07 10.00"],
-            actions.Vats().OrderBy(x => x.Label).Select(x => S($"{x.Label} {x.Rate} {x.TaxableAmount} {x.VatAmount} {x.TotalAmount}")));
+            actions.Vats().OrderBy(x => x.Label).Select(x => Invariant($"{x.Label} {x.Rate} {x.TaxableAmount} {x.VatAmount} {x.TotalAmount}")));
 
         Assert.Equal(["card CARD_DEBIT PAYMENT 12.50 0 2.50 1 15.00", "cash CASH PAYMENT 2.50 -2.50 0 1 0.00"],
             actions.Payments().OrderBy(x => x.Id).SelectMany(p => p.Amount!.Select(a =>
-                S($"{p.Id} {p.Type} {a.Type} {a.NormalAmount} {a.NegativeCorrections} {a.PositiveCorrections} {a.CorrectionsCount} {a.TotalAmount}"))));
+                Invariant($"{p.Id} {p.Type} {a.Type} {a.NormalAmount} {a.NegativeCorrections} {a.PositiveCorrections} {a.CorrectionsCount} {a.TotalAmount}"))));
 
         Assert.Equal(2, actions.DrawerOpenCount());
 
         Assert.Equal(["REFUND 1 1 -2.50"],
-            actions.NegQuantities().Select(x => S($"{x.NegQuantityReason} {x.NegQuantityCount} {x.TicketCount} {x.Amount}")));
+            actions.NegQuantities().Select(x => Invariant($"{x.NegQuantityReason} {x.NegQuantityCount} {x.TicketCount} {x.Amount}")));
 
-        Assert.Equal(["INV-1 12.50"], actions.Invoices().Select(x => S($"{x.InvoiceNo} {x.Amount}")));
+        Assert.Equal(["INV-1 12.50"], actions.Invoices().Select(x => Invariant($"{x.InvoiceNo} {x.Amount}")));
     }
 
     [Fact]

@@ -1,7 +1,7 @@
 namespace Checkbox.Fdm.Tests;
 
 /// <summary>
-/// J1/J3: the host constructs GKS2Fiscal; the plug-in registers its fiscal-register factory, its
+/// The host constructs GKS2Fiscal; the plug-in registers its fiscal-register factory, its
 /// rounding handler and its two buttons, and says it started.
 /// </summary>
 [Collection("Device")]

@@ -143,14 +143,14 @@ public class PluginTests
         {
             // Create, Setup and Start, as the host does; the device is then configured through the
             // settings API (by its FdmIdentifier, with the API key) and signs.
-            Assert.Equal(State.Running, _host.CreateDevice(DeviceFixture.Key, DeviceFixture.Id, "POS-J2", false).State);
+            Assert.Equal(State.Running, _host.CreateDevice(DeviceFixture.Key, DeviceFixture.Id, "POS-TAXMAP", false).State);
 
             // Steak is of the host's 12% category (B), Bread of 6% (C), Water of 0% (D).
             var order = Order((3, 1), (5, 2), (7, 1));
             var signed = Do(_ => _host.Sale(order, [])).Events;
 
             var sale = Assert.Single(signed, e => Operation(e) == "SALE");
-            Assert.Equal("POS-J2", (string)sale["posId"]!);
+            Assert.Equal("POS-TAXMAP", (string)sale["posId"]!);
             Assert.Equal(new Dictionary<string, decimal> { ["B"] = 18.90m, ["C"] = 2.70m, ["D"] = 1.00m }, Vats(sale));
         }
         finally

@@ -18,7 +18,7 @@ using Microsoft.Extensions.DependencyInjection;
 namespace Checkbox.Fdm.Tests;
 
 /// <summary>
-/// The signing SDK (001) as AddCheckboxService builds it, against the device stand-in on 127.0.0.1:80.
+/// The signing SDK (Checkbox.Fdm.Sdk) as AddCheckboxService builds it, against the device stand-in on 127.0.0.1:80.
 /// The stand-in is shared with the other classes of the collection, so counters are compared relative
 /// to the previous answer.
 /// </summary>

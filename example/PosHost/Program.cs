@@ -13,7 +13,7 @@ using Resto.Front.Api.Data.Orders;
 using Resto.Front.Api.Data.Payments;
 using Resto.Front.Api.Exceptions;
 
-var inv = CultureInfo.InvariantCulture;
+var invariant = CultureInfo.InvariantCulture;
 string? dataDirectory = null;
 var verbose = false;
 for (var i = 0; i < args.Length; i++)
@@ -132,7 +132,7 @@ while ((line = Console.ReadLine()) != null)
                 var payments = Payments(options);
                 if (payments.Count == 0) payments = host.MakePayments(host.Order(order.Id).ResultSum, 0);
                 var rounding = host.AskRounding(order, payments);
-                Say($"rounding: {rounding.ToString(inv)} (total {host.Order(order.Id).ResultSum.ToString(inv)} -> {(host.Order(order.Id).ResultSum + rounding).ToString(inv)})");
+                Say($"rounding: {rounding.ToString(invariant)} (total {host.Order(order.Id).ResultSum.ToString(invariant)} -> {(host.Order(order.Id).ResultSum + rounding).ToString(invariant)})");
                 break;
             }
             case "menu":
@@ -242,7 +242,7 @@ void PrintFactory()
     if (defaults is CashRegisterSettings cashRegister)
     {
         Say("  payment types: " + string.Join(", ", cashRegister.FiscalRegisterPaymentTypes.Select(p => $"{p.Id} ('{p.Name}')")));
-        Say("  taxes: " + string.Join(", ", cashRegister.FiscalRegisterTaxItems.Select(t => $"{t.Id} {t.Rate.ToString(inv)}% '{t.Name}'")));
+        Say("  taxes: " + string.Join(", ", cashRegister.FiscalRegisterTaxItems.Select(t => $"{t.Id} {t.Rate.ToString(invariant)}% '{t.Name}'")));
     }
     Say($"buttons: closed-order screen: {string.Join(", ", host.ClosedOrderButtons.Where(b => !b.Disposed).Select(b => $"'{b.Item.Caption}'"))};"
         + $" plug-ins menu: {string.Join(", ", host.PluginsMenuButtons.Where(b => !b.Disposed).Select(b => $"'{b.Item.Caption}'"))};"
@@ -260,7 +260,7 @@ void PrintData()
 {
     foreach (var u in host.Users) Say($"user {u.Number}: {u.Name}, insurance number {u.InsuranceNumber ?? "-"}, session {(u.IsSessionOpen ? "open" : "closed")}");
     foreach (var p in host.Products)
-        Say($"product {p.Number}: {p.Name} {p.Price.ToString(inv)} per {p.MeasuringUnit?.Name}, {host.TaxCategories.First(t => t.Id == p.TaxCategory!.Id).Name} (tax {host.TaxMap.First(t => t.TaxCategoryId == p.TaxCategory!.Id).TaxId})");
+        Say($"product {p.Number}: {p.Name} {p.Price.ToString(invariant)} per {p.MeasuringUnit?.Name}, {host.TaxCategories.First(t => t.Id == p.TaxCategory!.Id).Name} (tax {host.TaxMap.First(t => t.TaxCategoryId == p.TaxCategory!.Id).TaxId})");
     Say($"tables: 1..{host.Tables.Count}");
     foreach (var t in host.PaymentTypes) Say($"payment type: {t.Name} ({t.Kind}) -> fiscal {t.FiscalRegisterPaymentTypeId}");
 }
@@ -289,7 +289,7 @@ void Device(string[] w, Dictionary<string, string> options)
         case "status":
         {
             var status = Register().GetCashRegisterStatus(new());
-            Say($"status: error code {status.ErrorCode?.ToString(inv) ?? "-"}, session {status.SessionStatus ?? "-"}, status bar '{status.StatusBarInfo}'; drawer {(Register().IsDrawerOpened() ? "open" : "closed")}");
+            Say($"status: error code {status.ErrorCode?.ToString(invariant) ?? "-"}, session {status.SessionStatus ?? "-"}, status bar '{status.StatusBarInfo}'; drawer {(Register().IsDrawerOpened() ? "open" : "closed")}");
             PrintResult("register data", Register().GetCashRegisterData());
             break;
         }
@@ -329,7 +329,7 @@ void Order(string[] w, Dictionary<string, string> options)
     switch (w.ElementAtOrDefault(1))
     {
         case "create":
-            order = host.CreateOrder(host.Table(Int(w, 2)), options.TryGetValue("waiter", out var waiter) ? host.User(int.Parse(waiter, inv)) : null);
+            order = host.CreateOrder(host.Table(Int(w, 2)), options.TryGetValue("waiter", out var waiter) ? host.User(int.Parse(waiter, invariant)) : null);
             break;
         case "add":
             order = host.AddLine(host.Order(Int(w, 2)), host.Product(Int(w, 3)), Dec(w, 4));
@@ -355,21 +355,21 @@ void Order(string[] w, Dictionary<string, string> options)
     PrintOrder(order);
     // The plug-in handles order events on its own thread and hands nothing back; its errors show
     // in its log.
-    Say(host.WaitForOrderEvents(orderWait) ? "order: handled by the plug-in" : "order: the plug-in has not finished after 30 s");
+    Say(host.WaitForOrderEvents(orderWait) ? "order: handled by the plug-in" : "order: the plug-in has not finished after {orderWait.TotalSeconds} s");
 }
 
 void PrintOrder(HostOrder o)
 {
     var table = host.Tables.First(t => t.Id == o.Tables[0].Id).Number;
-    Say($"order {o.Number} ({o.Id}) table {table}, waiter {o.Waiter.Name}, status {o.Status}, total {o.ResultSum.ToString(inv)}");
+    Say($"order {o.Number} ({o.Id}) table {table}, waiter {o.Waiter.Name}, status {o.Status}, total {o.ResultSum.ToString(invariant)}");
     var n = 1;
     foreach (var item in o.Items.OfType<IOrderProductItem>())
-        Say($"  line {n++}: {item.Amount.ToString(inv)} x {item.Product.Name} @ {item.Price.ToString(inv)} = {item.ResultSum.ToString(inv)}");
-    foreach (var p in o.Payments) Say($"  paid {p.Sum.ToString(inv)} by {p.Type.Name}");
+        Say($"  line {n++}: {item.Amount.ToString(invariant)} x {item.Product.Name} @ {item.Price.ToString(invariant)} = {item.ResultSum.ToString(invariant)}");
+    foreach (var p in o.Payments) Say($"  paid {p.Sum.ToString(invariant)} by {p.Type.Name}");
 }
 
 void PrintResult(string what, CashRegisterResult result) =>
-    Say($"{what}: session number {result.SessionNumber?.ToString(inv) ?? "-"}, model '{result.WorkstationModel}', time '{result.Time}'");
+    Say($"{what}: session number {result.SessionNumber?.ToString(invariant) ?? "-"}, model '{result.WorkstationModel}', time '{result.Time}'");
 
 void PrintPopups(string what, IReadOnlyList<string> popups)
 {
@@ -378,15 +378,15 @@ void PrintPopups(string what, IReadOnlyList<string> popups)
 }
 
 HostUser? Cashier(Dictionary<string, string> options) =>
-    options.TryGetValue("cashier", out var c) ? host.User(int.Parse(c, inv)) : null;
+    options.TryGetValue("cashier", out var c) ? host.User(int.Parse(c, invariant)) : null;
 
 IReadOnlyList<IPaymentItem> Payments(Dictionary<string, string> options) =>
-    host.MakePayments(options.TryGetValue("cash", out var cash) ? decimal.Parse(cash, inv) : 0m,
-        options.TryGetValue("card", out var card) ? decimal.Parse(card, inv) : 0m);
+    host.MakePayments(options.TryGetValue("cash", out var cash) ? decimal.Parse(cash, invariant) : 0m,
+        options.TryGetValue("card", out var card) ? decimal.Parse(card, invariant) : 0m);
 
-int Int(string[] w, int index) => int.Parse(w.ElementAtOrDefault(index) ?? throw new ArgumentException("a number is missing"), inv);
+int Int(string[] w, int index) => int.Parse(w.ElementAtOrDefault(index) ?? throw new ArgumentException("a number is missing"), invariant);
 
-decimal Dec(string[] w, int index) => decimal.Parse(w.ElementAtOrDefault(index) ?? throw new ArgumentException("a number is missing"), inv);
+decimal Dec(string[] w, int index) => decimal.Parse(w.ElementAtOrDefault(index) ?? throw new ArgumentException("a number is missing"), invariant);
 
 string Opt(Dictionary<string, string> options, string name) =>
     options.TryGetValue(name, out var value) ? value : throw new ArgumentException($"{name}=... is missing");

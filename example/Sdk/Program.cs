@@ -1,4 +1,4 @@
-// The SDK example: calls the 001 and 003 SDK calls from the command line and prints the answers
+// The SDK example: calls the Checkbox.Fdm.Sdk and Checkbox.Fdm.Sdk.AdminConsole calls from the command line and prints the answers
 // as JSON.
 //   Sdk --key <client key> --id <device identifier> <kind> <input.json>   sign one event
 //   Sdk scan <identifier>                                                  find a device by mDNS

@@ -62,7 +62,7 @@ internal sealed class Device
     private readonly List<string> _posIds = [];
     private readonly DateTime _firstStart = DateTime.Now;
     private int _total;
-    private int _raw;
+    private int _rawCounter;
     private int _paramsVersion = 1;
     private DateTime? _lastAction;
     private DateTime? _lastUpload;
@@ -129,7 +129,7 @@ internal sealed class Device
 
             if (SignOperations.TryGetValue(field, out string? operation))
             {
-                _raw++;
+                _rawCounter++;
                 return Sign(key!, field, operation, variables);
             }
         }
@@ -515,7 +515,7 @@ internal sealed class Device
     {
         var counters = new JsonObject { ["__typename"] = "Counters", ["total"] = _total };
         foreach (string label in Labels) counters[label.ToLowerInvariant()] = _counters[label];
-        counters["rawCounter"] = _raw;
+        counters["rawCounter"] = _rawCounter;
 
         string since = _firstStart.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
         var webService = new JsonObject { ["__typename"] = "WebService" };

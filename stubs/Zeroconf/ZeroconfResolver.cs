@@ -168,8 +168,8 @@ public static class ZeroconfResolver
             var name = ReadName(message, ref offset);
             var type = ReadUInt16(message, offset);
             var length = ReadUInt16(message, offset + 8);
-            var data = offset + 10;
-            offset = data + length;
+            var dataOffset = offset + 10;
+            offset = dataOffset + length;
             if (offset > message.Length)
             {
                 throw new IndexOutOfRangeException();
@@ -178,14 +178,14 @@ public static class ZeroconfResolver
             switch (type)
             {
                 case TypePtr:
-                    records.Add((name, type, ReadName(message, ref data)));
+                    records.Add((name, type, ReadName(message, ref dataOffset)));
                     break;
                 case TypeSrv:
-                    data += 6; // priority, weight, port
-                    records.Add((name, type, ReadName(message, ref data)));
+                    dataOffset += 6; // priority, weight, port
+                    records.Add((name, type, ReadName(message, ref dataOffset)));
                     break;
                 case TypeA when length == 4:
-                    records.Add((name, type, new IPAddress(message.AsSpan(data, 4))));
+                    records.Add((name, type, new IPAddress(message.AsSpan(dataOffset, 4))));
                     break;
             }
         }

@@ -127,7 +127,7 @@ public sealed class HttpConnection : IHttpConnection
         {
             return new Response<JsonDocument>(
                 null,
-                parseError ?? (Exception)new JsonException("The GraphQL response body is empty."));
+                parseError ?? new JsonException("The GraphQL response body is empty."));
         }
 
         return new Response<JsonDocument>(document, null);
