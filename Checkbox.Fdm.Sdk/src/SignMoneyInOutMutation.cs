@@ -34,11 +34,10 @@ namespace Checkbox.Fdm.GraphQl
             IReadOnlyDictionary<string, string>? cashRegisterData = null,
             CancellationToken cancellationToken = default)
         {
-            // cashRegisterData must be non-null. Otherwise ArgumentNullException is thrown while
-            // the input is built, before any request is sent. The dictionary must contain both the
-            // foreignCurrencyIsoCode and the foreignCurrencyExchangeRate keys, or the indexer
-            // throws KeyNotFoundException. The rate is parsed with double.Parse under the invariant
-            // culture, so its text must use a dot as the decimal separator.
+            // Without cashRegisterData no foreign currency is sent. When given, the dictionary must
+            // contain both the foreignCurrencyIsoCode and the foreignCurrencyExchangeRate keys, or the
+            // indexer throws KeyNotFoundException. The rate is parsed with double.Parse under the
+            // invariant culture, so its text must use a dot as the decimal separator.
             ISignMoneyInOutResult response = await SignMoneyInOutAsync(
                 callerServiceName: "SignDeposit",
                 arg_InputObject: new MoneyInOutInput
@@ -55,7 +54,7 @@ namespace Checkbox.Fdm.GraphQl
                         PaymentCommissionAmount = paymentCommissionAmount,
                         PaymentType = paymentType,
                         TransferTypeInput = [new TransferInput { Type = transferType.ToString()}],
-                        ForeignCurrency = new ForeignCurrencyInput { CurrencyCode = cashRegisterData?["foreignCurrencyIsoCode"], ExchangeRate = cashRegisterData is not null ? double.Parse(cashRegisterData?["foreignCurrencyExchangeRate"], CultureInfo.InvariantCulture) : throw new ArgumentNullException(nameof(cashRegisterData)) }
+                        ForeignCurrency = cashRegisterData is null ? null : new ForeignCurrencyInput { CurrencyCode = cashRegisterData["foreignCurrencyIsoCode"], ExchangeRate = double.Parse(cashRegisterData["foreignCurrencyExchangeRate"], CultureInfo.InvariantCulture) }
                     },
                     FailedAttempts = failedAttempts
                 },
