@@ -141,9 +141,17 @@ public class PluginTests
     {
         try
         {
+            // Created again with another key, the register asks the settings API with that key: a
+            // wrong one is refused.
+            var logged = _host.LogEntries.Count;
+            _host.CreateDevice("wrong-key", DeviceFixture.Id, "POS-TAXMAP", false);
+            Assert.Contains(_host.LogEntries.Skip(logged), e => e.Message.Contains("Could not fetch the configuration"));
+
             // Create, Setup and Start, as the host does; the device is then configured through the
             // settings API (by its FdmIdentifier, with the API key) and signs.
+            logged = _host.LogEntries.Count;
             Assert.Equal(State.Running, _host.CreateDevice(DeviceFixture.Key, DeviceFixture.Id, "POS-TAXMAP", false).State);
+            Assert.DoesNotContain(_host.LogEntries.Skip(logged), e => e.Level == "Error");
 
             // Steak is of the host's 12% category (B), Bread of 6% (C), Water of 0% (D).
             var order = Order((3, 1), (5, 2), (7, 1));

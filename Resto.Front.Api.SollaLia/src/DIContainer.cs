@@ -1,3 +1,4 @@
+using Checkbox.Fdm.Core.Providers;
 using Checkbox.Fdm.Sdk;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
@@ -57,6 +58,9 @@ namespace Resto.Front.Api.SollaLia
                     var tempServices = new ServiceCollection();
                     tempServices.AddCheckboxService(key);
                     var tempProvider = tempServices.BuildServiceProvider();
+                    // A key set later, by a register created again, is the one sent from then on.
+                    var addressProvider = tempProvider.GetRequiredService<ICheckboxAddressProvider>();
+                    holder.KeyChanged += newKey => addressProvider.CheckboxClientKey = newKey;
                     return tempProvider.GetRequiredService<ICheckboxService>();
                 }));
             services.AddSingleton<IFdmOperations, FdmOperations>();
