@@ -291,8 +291,8 @@ public class PluginTests
     {
         var order = Order((4, 1)); // 5.37
 
-        Assert.Equal(-0.02m, _host.AskRounding(order, _host.MakePayments(0, 5.37m)));
-        Assert.Equal(0m, _host.AskRounding(order, _host.MakePayments(5.37m, 0)));
+        Assert.Equal(-0.02m, _host.AskRounding(order, _host.MakePayments(5.37m, 0)));
+        Assert.Equal(0m, _host.AskRounding(order, _host.MakePayments(0, 5.37m)));
     }
 
     [Fact]
@@ -458,17 +458,17 @@ public class PluginTests
     }
 
     /// <summary>
-    /// The rounding rule: to the nearest 0.05 when a card pays or the device's flag is on; never
+    /// The rounding rule: to the nearest 0.05 when cash pays or the device's flag is on; never
     /// for a total of 0.05 or less.
     /// </summary>
     [Theory]
-    [InlineData(4, 1, true, false, -0.02)]   // 5.37, card
-    [InlineData(4, 1, false, false, 0)]      // 5.37, cash only, flag off
-    [InlineData(4, 1, false, true, -0.02)]   // 5.37, cash only, flag on
-    [InlineData(5, 3, true, false, 0)]       // 4.05, card: already a multiple of 0.05
+    [InlineData(4, 1, true, false, -0.02)]   // 5.37, cash
+    [InlineData(4, 1, false, false, 0)]      // 5.37, card only, flag off
+    [InlineData(4, 1, false, true, -0.02)]   // 5.37, card only, flag on
+    [InlineData(5, 3, true, false, 0)]       // 4.05, cash: already a multiple of 0.05
     [InlineData(2, 1, true, true, 0)]        // 3.20
     [InlineData(0, 0, true, true, 0)]        // 0.04: a total under 0.05
-    public void RoundingRule(int product, int amount, bool card, bool allPaymentTypes, double expected)
+    public void RoundingRule(int product, int amount, bool cash, bool allPaymentTypes, double expected)
     {
         var item = product == 0 ? AddProduct("Mint", 0.04m, _host.TaxCategories[0]) : _host.Product(product);
         var order = Order((item.Number, amount == 0 ? 1 : amount));
@@ -476,7 +476,7 @@ public class PluginTests
         if (allPaymentTypes) _host.SetupDevice(DeviceFixture.Key, DeviceFixture.Id, PosId, true);
         try
         {
-            Assert.Equal((decimal)expected, _host.AskRounding(order, card ? _host.MakePayments(0, total) : _host.MakePayments(total, 0)));
+            Assert.Equal((decimal)expected, _host.AskRounding(order, cash ? _host.MakePayments(total, 0) : _host.MakePayments(0, total)));
         }
         finally
         {

@@ -47,10 +47,10 @@ namespace Resto.Front.Api.SollaLia.Services.Rounding
                 return 0;
             }
         
-            var hasCardPayment = payments.Any(p => p.Type.Kind == PaymentTypeKind.Card);
-            // Rounding applies when a card payment is present, or for every payment type when
+            var hasCashPayment = payments.Any(p => p.Type.Kind == PaymentTypeKind.Cash);
+            // Rounding applies when a cash payment is present, or for every payment type when
             // settings enable it.
-            if (!hasCardPayment && !_useRounding)
+            if (!hasCashPayment && !_useRounding)
             {
                 return 0;
             }
@@ -84,7 +84,7 @@ namespace Resto.Front.Api.SollaLia.Services.Rounding
         
         private void OnSettingsChanged(FRSettings settings)
         {
-            // Settings arrive only through this event; until the first one, only card payments
+            // Settings arrive only through this event; until the first one, only cash payments
             // trigger rounding.
             _useRounding = settings.UseRoundingForAllPaymentTypes.Value;
         }
